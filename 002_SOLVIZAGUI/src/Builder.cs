@@ -8,7 +8,6 @@ using NHibernate;
 using NHibernate.Cfg;
 using SOLVIZA_GUI.Session_Helper;
 using System.Linq;
-using SOLVIZA.Utility;
 
 namespace SOLVIZA_GUI
 {
@@ -46,7 +45,7 @@ namespace SOLVIZA_GUI
         public static void InitializeComponents(FrmMain mainForm)
         {
             dateFormat = System.Configuration.ConfigurationManager.AppSettings["DateFormat"];
-            dataErrorMessage = "Hatalı giriş!" + Environment.NewLine + "Çıkmak için 'Esc' klavye tuşunu kullanınız.";
+            dataErrorMessage = "Hatalı giriş!" + System.Environment.NewLine + "Çıkmak için 'Esc' klavye tuşunu kullanınız.";
             
             directoryPathOfDefaultSOLVIZAFiles = System.Configuration.ConfigurationManager.AppSettings["DirectoryPathOfSOLVIZAFiles"];
             // A missing DirectoryPathOfSOLVIZAFiles setting yields null, in which case no directory is
@@ -91,8 +90,8 @@ namespace SOLVIZA_GUI
             //Setting directory paths and file paths
             SetDirectoryAndFilePaths(newCatchment.Name, selectedPath);
 
-            //Delete objects added in the temp delete lists during catchment is being created.
-            DeleteObjectsinTempDeleteLists();
+            //Objects removed while the catchment was being created were never saved, so the temp delete lists are only cleared.
+            ClearTempDeleteLists();
 
             //Simulation date calculations
             SetSimulationDates(newCatchment);

@@ -12,7 +12,7 @@ namespace SOLVIZA.Helpers
         /// preserveObjectReferences is true, so shared and cyclic links such as PTW and
         /// CalculatedDatas survive.
         /// </summary>
-        public static T DeepClone<T>(T obj)
+        public static T DeepClone<T>(this T obj)
         {
             using (MemoryStream ms = new MemoryStream())
             {
