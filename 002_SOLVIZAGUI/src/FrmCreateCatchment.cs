@@ -180,14 +180,14 @@ namespace SOLVIZA_GUI
             // the column setup must then run again.
             dtgTemperatureAverage.DataSource = null;
             IList<TemperatureAverage> tempAvg = newCatchment.TemperatureAverageList;
-            dtgTemperatureAverage.DataSource = tempAvg;
+            dtgTemperatureAverage.DataSource = new BindingSource(tempAvg, null);
         }
 
         private void FillDtgEvaporationAverage()
         {
             dtgEvaporationAverage.DataSource = null;
             IList<EvaporationAverage> evapAvg = newCatchment.EvaporationAverageList;
-            dtgEvaporationAverage.DataSource = evapAvg;
+            dtgEvaporationAverage.DataSource = new BindingSource(evapAvg, null);
         }
 
         private void FillDtgLake()
@@ -197,7 +197,7 @@ namespace SOLVIZA_GUI
             // list, so each of these grids shows exactly one row.
             List<Lake> lakes = new List<Lake>();
             lakes.Add(newCatchment.Lake);
-            dtgLake.DataSource = lakes;
+            dtgLake.DataSource = new BindingSource(lakes, null);
         }
 
         private void FillDtgCatchmentInitialParameters()
@@ -205,7 +205,7 @@ namespace SOLVIZA_GUI
             dtgCatchmentInitialParameters.DataSource = null;
             List<CatchmentInitialParameters> cis = new List<CatchmentInitialParameters>();
             cis.Add(newCatchment.CatchmentInitialParameters);
-            dtgCatchmentInitialParameters.DataSource = cis;
+            dtgCatchmentInitialParameters.DataSource = new BindingSource(cis, null);
         }
 
         private void FillDtgCatchmentParameters()
@@ -213,7 +213,7 @@ namespace SOLVIZA_GUI
             dtgCatchmentParameters.DataSource = null;
             List <CatchmentParameters> cps = new List <CatchmentParameters>();
             cps.Add(newCatchment.CatchmentParameters);
-            dtgCatchmentParameters.DataSource = cps;
+            dtgCatchmentParameters.DataSource = new BindingSource(cps, null);
 
         }
 
@@ -222,19 +222,19 @@ namespace SOLVIZA_GUI
             dtgCatchment.DataSource = null;
             List<Catchment> catchments = new List<Catchment>();
             catchments.Add(newCatchment);
-            dtgCatchment.DataSource = catchments;
+            dtgCatchment.DataSource = new BindingSource(catchments, null);
         }
 
         private void FillDtgVegetationZones()
         {
             dtgVegetationZones.DataSource = null;
-            dtgVegetationZones.DataSource = newCatchment.VegetationZoneList;
+            dtgVegetationZones.DataSource = new BindingSource(newCatchment.VegetationZoneList, null);
         }
 
         private void FillDtgElevationZones()
         {
             dtgElevationZones.DataSource = null;
-            dtgElevationZones.DataSource = newCatchment.ElevationZoneList;
+            dtgElevationZones.DataSource = new BindingSource(newCatchment.ElevationZoneList, null);
         }
         /// <summary>
         /// Flattens the EVUs in elevation-zone order, then in each zone's own EVU order;
@@ -252,13 +252,13 @@ namespace SOLVIZA_GUI
                      evus.Add(evu);
                  }
              }
-             dtgEVUs.DataSource = evus;
+             dtgEVUs.DataSource = new BindingSource(evus, null);
         }
         
         private void FillDtgPTW()
         {
             dtgPTW.DataSource = null;
-            dtgPTW.DataSource = newCatchment.PTWList;
+            dtgPTW.DataSource = new BindingSource(newCatchment.PTWList, null);
         }
         #endregion
 
@@ -353,7 +353,7 @@ namespace SOLVIZA_GUI
                 dtgCatchment.Columns.Remove("Status");
                 dtgCatchment.Columns.Remove("IsProjectOnDatabase");
                 dtgCatchment.Columns.Remove("PTWHourlyDataList");
-                dtgCatchment.Columns.Remove("HESParameters");
+                dtgCatchment.Columns.Remove("HesParameters");
                 dtgCatchment.Columns.Remove("FloodWarningList");
 
                 dtgCatchment.Columns["Name"].HeaderText = "Proje İsmi";
@@ -374,8 +374,8 @@ namespace SOLVIZA_GUI
                 dtgCatchmentParameters.Columns.Remove("Catchment");
 
                 dtgCatchmentParameters.Columns["Area"].HeaderText = "Alan [km²]";
-                dtgCatchmentParameters.Columns["Pcalt"].HeaderText = "Pcalt [mm]";
-                dtgCatchmentParameters.Columns["Tcalt"].HeaderText = "Tcalt [C°]";
+                dtgCatchmentParameters.Columns["PCalt"].HeaderText = "Pcalt [mm]";
+                dtgCatchmentParameters.Columns["TCalt"].HeaderText = "Tcalt [C°]";
             }
             catch (Exception ex)
             {

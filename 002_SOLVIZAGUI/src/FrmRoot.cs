@@ -33,6 +33,16 @@ namespace SOLVIZA_GUI
             this.Refresh();
         }
 
+        /// <summary>
+        /// Builder shows and hides a form to fill its grids before ShowDialog; Mono then leaves the
+        /// dialog itself disabled, so a modal form that becomes visible is enabled again.
+        /// </summary>
+        protected override void OnVisibleChanged(System.EventArgs e)
+        {
+            if (Visible && Modal) Enabled = true;
+            base.OnVisibleChanged(e);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -31,7 +31,7 @@ namespace SOLVIZA_GUI
             // is bound again.
             dtgTemperatureAverage.DataSource = null;
             IList<TemperatureAverage> list = Builder.currentCatchment.TemperatureAverageList;
-            dtgTemperatureAverage.DataSource = list;
+            dtgTemperatureAverage.DataSource = new BindingSource(list, null);
         }
 
         private void FillDtgEvaporationAverage()
@@ -39,7 +39,7 @@ namespace SOLVIZA_GUI
 
             dtgEvaporationAverage.DataSource = null;
             IList<EvaporationAverage> list = Builder.currentCatchment.EvaporationAverageList;
-            dtgEvaporationAverage.DataSource = list;
+            dtgEvaporationAverage.DataSource = new BindingSource(list, null);
             
 
         }

@@ -68,7 +68,7 @@ namespace SOLVIZA_GUI
             // The grid holds a single row bound to the current catchment's object, so cell edits
             // are written straight into that in-memory object.
             list.Add(Builder.currentCatchment.CatchmentInitialParameters);
-            this.dtgCatchmentInitialParameters.DataSource = list;
+            this.dtgCatchmentInitialParameters.DataSource = new BindingSource(list, null);
         }
 
         private void FillDtgCatchmentParameters()
@@ -76,7 +76,7 @@ namespace SOLVIZA_GUI
             this.dtgCatchmentParameters.DataSource = null;
             List<CatchmentParameters> list = new List<CatchmentParameters>();
             list.Add(Builder.currentCatchment.CatchmentParameters);
-            this.dtgCatchmentParameters.DataSource = list;
+            this.dtgCatchmentParameters.DataSource = new BindingSource(list, null);
         }
 
         private void infoImage_MouseEnter(object sender, EventArgs e)
@@ -262,8 +262,8 @@ namespace SOLVIZA_GUI
                 this.dtgCatchmentParameters.Columns.Remove("CatchmentId");
                 this.dtgCatchmentParameters.Columns.Remove("Catchment");
                 this.dtgCatchmentParameters.Columns["Area"].HeaderText = "Alan [km²]";
-                this.dtgCatchmentParameters.Columns["Pcalt"].HeaderText = "Pcalt [mm]";
-                this.dtgCatchmentParameters.Columns["Tcalt"].HeaderText = "Tcalt [C°]";
+                this.dtgCatchmentParameters.Columns["PCalt"].HeaderText = "Pcalt [mm]";
+                this.dtgCatchmentParameters.Columns["TCalt"].HeaderText = "Tcalt [C°]";
             }
             catch (Exception exception)
             {

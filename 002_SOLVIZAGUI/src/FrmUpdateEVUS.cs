@@ -191,19 +191,19 @@ namespace SOLVIZA_GUI
             dtgLake.DataSource = null;
             List<Lake> CatchmentLake = new List<Lake>();
             CatchmentLake.Add(Builder.currentCatchment.Lake);
-            dtgLake.DataSource = CatchmentLake;
+            dtgLake.DataSource = new BindingSource(CatchmentLake, null);
         }
 
         private void FillDtgVegetationZones()
         {
             dtgVegetationZones.DataSource = null;
-            dtgVegetationZones.DataSource = Builder.currentCatchment.VegetationZoneList;
+            dtgVegetationZones.DataSource = new BindingSource(Builder.currentCatchment.VegetationZoneList, null);
         }
 
         private void FillDtgElevationZones()
         {
             dtgElevationZones.DataSource = null;
-            dtgElevationZones.DataSource = Builder.currentCatchment.ElevationZoneList;
+            dtgElevationZones.DataSource = new BindingSource(Builder.currentCatchment.ElevationZoneList, null);
         }
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace SOLVIZA_GUI
                     EVUList.Add(EVU);
                 }
             }
-            dtgEVUs.DataSource = EVUList;
+            dtgEVUs.DataSource = new BindingSource(EVUList, null);
 
         }
 

@@ -50,7 +50,7 @@ namespace SOLVIZA_GUI
             // Clearing the source first makes the grid rebuild its columns even when the same list
             // object is bound again.
             dtgPTW.DataSource = null;
-            dtgPTW.DataSource = Builder.currentCatchment.PTWList;
+            dtgPTW.DataSource = new BindingSource(Builder.currentCatchment.PTWList, null);
         }
 
         /// <summary>
