@@ -623,7 +623,7 @@ namespace SOLVIZA_GUI
         private void btnRemoveElevationZone_Click(object sender, EventArgs e)
         {
             //yükseklik sınırı silindikten sonra seçili  gözükmesi için
-            int selectedElevationRow = dtgElevationZones.SelectedCells[0].RowIndex;
+            int selectedElevationRow = dtgElevationZones.CurrentCell.RowIndex;
             
             Builder.RemoveElevationZone(newCatchment, (dtgElevationZones.Rows[selectedElevationRow].DataBoundItem as ElevationZone));
 
@@ -658,7 +658,7 @@ namespace SOLVIZA_GUI
         private void btnRemoveVegetationZone_Click(object sender, EventArgs e)
         {
             //bitkisel sınırı silindikten sonra seçili  gözükmesi için
-            int selectedVegetationRow = dtgVegetationZones.SelectedCells[0].RowIndex;
+            int selectedVegetationRow = dtgVegetationZones.CurrentCell.RowIndex;
 
             // The vegetation zone's row index is passed along with the zone itself.
             Builder.RemoveVegetationZone(newCatchment,
@@ -696,9 +696,9 @@ namespace SOLVIZA_GUI
             // The EVU grid lists EVUs elevation-zone by elevation-zone, each zone holding one EVU
             // per vegetation zone, so the row is elevationRow * vegetationCount + vegetationRow.
             // With 3 vegetation zones, elevation row 1 and vegetation row 2 give EVU row 1*3+2 =
-            // 5. Both zone grids must have a selected cell, and the EVU grid must be refilled
+            // 5. Both zone grids must have a current cell, and the EVU grid must be refilled
             // before this runs.
-            int selectedRow=dtgElevationZones.SelectedCells[0].RowIndex*newCatchment.VegetationZoneList.Count+dtgVegetationZones.SelectedCells[0].RowIndex;
+            int selectedRow=dtgElevationZones.CurrentCell.RowIndex*newCatchment.VegetationZoneList.Count+dtgVegetationZones.CurrentCell.RowIndex;
             dtgEVUs[0,selectedRow].Selected=true;
         }
         #endregion
@@ -1142,7 +1142,7 @@ namespace SOLVIZA_GUI
             }
             else
             {
-                // Turning the warning off before Dispose keeps the close-confirmation prompt from
+                // Turning the warning off before Close keeps the close-confirmation prompt from
                 // showing after a successful save.
                 this.formClosingWarning = false;
                 Builder.isProjectLoad = true;
@@ -1150,7 +1150,8 @@ namespace SOLVIZA_GUI
                 // The main form takes over this same catchment object as the current project.
                 Builder.currentCatchment = this.newCatchment;
                 Builder.frmMain.SetStatusStripText(Builder.currentCatchment.Name);
-                this.Dispose();
+                // Close, not Dispose: Mono re-enables the main window only when a modal form closes.
+                this.Close();
             }
 
         }

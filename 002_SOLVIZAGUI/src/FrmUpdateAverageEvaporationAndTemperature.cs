@@ -166,9 +166,9 @@ namespace SOLVIZA_GUI
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // Disposing closes the form; edits stay in the bound lists in memory and are not saved
-            // here.
-            this.Dispose();
+            // Closes the form; edits stay in the bound lists in memory and are not saved here.
+            // Close, not Dispose: Mono re-enables the main window only when a modal form closes.
+            this.Close();
         }
 
         private void SetRowColors(DataGridView datagridview)

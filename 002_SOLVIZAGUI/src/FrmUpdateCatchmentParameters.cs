@@ -29,9 +29,9 @@ namespace SOLVIZA_GUI
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // Closing disposes the form without saving, and the edits remain only in the bound
-            // entity objects.
-            base.Dispose();
+            // Closing does not save, and the edits remain only in the bound entity objects.
+            // Close, not Dispose: Mono re-enables the main window only when a modal form closes.
+            base.Close();
         }
 
         private void btnClose_MouseEnter(object sender, EventArgs e)

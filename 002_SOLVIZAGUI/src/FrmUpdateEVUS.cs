@@ -359,9 +359,9 @@ namespace SOLVIZA_GUI
 
         private void btnRemoveElevationZone_Click(object sender, EventArgs e)
         {
-            // Uses the first selected cell's row. MultiSelect is false, so there is at most one
-            // selection. SelectedCells[0] throws if nothing is selected.
-            int currentRowIndex = dtgElevationZones.SelectedCells[0].RowIndex;
+            // Uses the current cell's row; Mono drops the selection when the grid's columns are
+            // removed after binding, while the current cell stays.
+            int currentRowIndex = dtgElevationZones.CurrentCell.RowIndex;
             // The row's bound ElevationZone is passed to Builder. The grids are refilled
             // afterwards because the bound lists have changed underneath them.
             Builder.RemoveElevationZone(Builder.currentCatchment, dtgElevationZones.Rows[currentRowIndex].DataBoundItem as ElevationZone);
@@ -392,7 +392,7 @@ namespace SOLVIZA_GUI
 
         private void btnRemoveVegetationZone_Click(object sender, EventArgs e)
         {
-            int currentRowIndex = dtgVegetationZones.SelectedCells[0].RowIndex;
+            int currentRowIndex = dtgVegetationZones.CurrentCell.RowIndex;
             // The row index is passed along with the bound VegetationZone, so Builder gets both
             // the object and its position.
             Builder.RemoveVegetationZone(Builder.currentCatchment, dtgVegetationZones.Rows[currentRowIndex].DataBoundItem as VegetationZone, dtgVegetationZones.Rows[currentRowIndex].Index);
@@ -423,7 +423,7 @@ namespace SOLVIZA_GUI
             // vegetation zone for zone 1, and so on, so the index is elevationRow *
             // vegetationCount + vegetationRow. Example: with 3 vegetation zones, elevation row 2
             // and vegetation row 1 give EVU row 2 * 3 + 1 = 7.
-            int selectedRowNumber = (this.dtgElevationZones.SelectedCells[0].RowIndex * Builder.currentCatchment.VegetationZoneList.Count) + this.dtgVegetationZones.SelectedCells[0].RowIndex;
+            int selectedRowNumber = (this.dtgElevationZones.CurrentCell.RowIndex * Builder.currentCatchment.VegetationZoneList.Count) + this.dtgVegetationZones.CurrentCell.RowIndex;
             // Column 0 is the first column left after the Id and ElevationZone columns are
             // removed. The computed row index must be below dtgEVUs.Rows.Count, or the indexer
             // throws.
@@ -452,9 +452,10 @@ namespace SOLVIZA_GUI
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // Closes the form by disposing it. As the button's tooltip says, edited values stay in
-            // memory and are not saved here.
-            this.Dispose();
+            // Closes the form. As the button's tooltip says, edited values stay in memory and are
+            // not saved here. Close, not Dispose: Mono re-enables the main window only when a
+            // modal form closes.
+            this.Close();
         }
 
         private void dtgElevationZones_CellMouseEnter_1(object sender, DataGridViewCellEventArgs e)

@@ -114,7 +114,8 @@ namespace SOLVIZA_GUI
         /// <param name="e"></param>
         private void btnClose_Click(object sender, EventArgs e)
         {
-            Dispose();
+            // Close, not Dispose: Mono re-enables the main window only when a modal form closes.
+            Close();
         }
 
         /// <summary>

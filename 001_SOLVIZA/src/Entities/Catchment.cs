@@ -194,7 +194,9 @@ namespace SOLVIZA.Entities
 
         public virtual void RemoveVegetationZone(VegetationZone vegetationZone)
         {
-            VegetationZoneList.Remove(vegetationZone);
+            // Removed by reference: VegetationZone.Equals holds zones with the same parameter values
+            // equal, and List.Remove would then take the first of them instead of this one.
+            VegetationZoneList.RemoveAt(VegetationZoneList.ToList().FindIndex(zone => ReferenceEquals(zone, vegetationZone)));
         }
 
         public virtual void RunProject()
