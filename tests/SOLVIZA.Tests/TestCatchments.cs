@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using SOLVIZA.Entities;
+using Xunit;
+
+// Builder holds the program's state in static fields, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SOLVIZA.Tests
+{
+    /// <summary>
+    /// Small catchments of our own data for the tests.
+    /// </summary>
+    static class TestCatchments
+    {
+        /// <summary>
+        /// A catchment of the given number of days from 1 January 2020: a cold first half with
+        /// snowfall, then a thaw. Area 100 km², one elevation zone at 0 m, one vegetation zone.
+        /// </summary>
+        public static Catchment Make(int days)
+        {
+            Catchment catchment = new Catchment();
+            catchment.Name = "Havza";
+            catchment.CatchmentParameters.Area = 100;
+            for (int i = 0; i < 12; i++)
+            {
+                catchment.TemperatureAverageList[i].Temperature = new[] { -4, -2, 3, 8, 13, 17, 20, 19, 15, 9, 3, -2 }[i];
+                catchment.EvaporationAverageList[i].Evaporation = new[] { 0.5, 0.8, 1.5, 2.5, 3.5, 4.5, 5.0, 4.5, 3.0, 2.0, 1.0, 0.6 }[i];
+            }
+            for (int day = 0; day < days; day++)
+            {
+                double temperature = day < days / 2 ? -5 + day % 3 : 4 + day % 3;
+                double precipitation = day % 4 == 0 ? 6 : day % 4 == 1 ? 2 : 0;
+                double flow = 3 + day % 5 * 0.5;
+                catchment.AddPTW(new PTW(new DateTime(2020, 1, 1).AddDays(day), precipitation, precipitation, temperature, temperature, -99, flow));
+            }
+            catchment.Simulation.CatchmentStartDate = catchment.PTWList[0].Date;
+            catchment.Simulation.CatchmentFinishDate = catchment.PTWList[days - 1].Date;
+            catchment.Simulation.CatchmentStartDateNumber = 0;
+            catchment.Simulation.CatchmentFinishDateNumber = days - 1;
+            return catchment;
+        }
+
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "solviza-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+    }
+}
