@@ -334,8 +334,10 @@ namespace SOLVIZA_GUI
         public static void ShowResultTable(Catchment catchment)
         {
             FrmResultTable frmResultTable = new FrmResultTable();
-            frmResultTable.SetCatchment(catchment);
+            // Shown first: Mono makes a bound grid's columns anew when its form is shown, and the
+            // date format set on them would be lost.
             frmResultTable.Show();
+            frmResultTable.SetCatchment(catchment);
         }
 
         public static void ShowErrorResults(Catchment catchment)
