@@ -343,8 +343,9 @@ namespace SOLVIZA_GUI
         public static void ShowErrorResults(Catchment catchment)
         {
             FrmErrorResults frm = new FrmErrorResults();
-            frm.SetCatchment(catchment);
+            // Shown first, as in ShowResultTable: Mono makes a bound grid's columns anew on show.
             frm.Show();
+            frm.SetCatchment(catchment);
         }
 
         public static void RunProject(Catchment catchment)

@@ -110,6 +110,8 @@ namespace SOLVIZA_GUI
             dt.Rows.Add(new object[] { "Korelasyon", ep.Correlation.ToString("F2") });
             dt.Rows.Add(new object[] { "Nash-Sutcliff", ep.NashSutcliff.ToString("F2") });
             dtgErrorResults.DataSource = dt;
+            // Mono leaves bound columns at their default width; the designer's AllCells sizing is applied here.
+            dtgErrorResults.AutoResizeColumns();
         }
         #endregion
 
