@@ -63,7 +63,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             g.Clear(BackColor);
             g.SmoothingMode = SmoothingMode.AntiAlias;
             ChartArea area = ChartAreas.Count > 0 ? ChartAreas[0] : new ChartArea();
-            Rectangle plot = new Rectangle(80, 40, Math.Max(Width - 110, 10), Math.Max(Height - 100, 10));
+            Rectangle plot = new Rectangle(80, 40, Math.Max(Width - 130, 10), Math.Max(Height - 100, 10));
 
             DataPoint[] points = Series.SelectMany(s => s.Points).ToArray();
             double xMin = points.Length > 0 ? points.Min(p => p.XValue) : 0, xMax = points.Length > 0 ? points.Max(p => p.XValue) : 1;
