@@ -41,7 +41,7 @@ namespace SOLVIZA_GUI
                     const string subject = "SOLVIZA Hata Bildirimi";
 
                     MailMessage msg = new MailMessage();
-                    SmtpClient sc = new SmtpClient("smtp.gmail.com");
+                    SmtpClient sc = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpServer"]);
                     msg.From = new MailAddress("info@reports.example");
                     msg.To.Add("developer@reports.example");
                     msg.Subject = subject;

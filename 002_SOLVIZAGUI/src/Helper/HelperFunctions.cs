@@ -17,7 +17,7 @@ namespace SOLVIZA_GUI.Helper
                 {
                     // The response stream is opened only to prove the connection and is disposed
                     // at once.
-                    using (_WebClient.OpenRead("http://www.google.com")) //Internet yok iken problem olmamasi icin bu sekilde yapilmasi gerekli
+                    using (_WebClient.OpenRead(System.Configuration.ConfigurationManager.AppSettings["InternetCheckAddress"])) //Internet yok iken problem olmamasi icin bu sekilde yapilmasi gerekli
                     {
                         return true;
                     }
