@@ -1,4 +1,3 @@
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using SOLVIZA.Entities;
@@ -17,13 +16,12 @@ namespace SOLVIZA.Tests
         [Fact]
         public void StartOpensTheProjectGivenAsArgument()
         {
-            new FrmMain(string.Empty).Dispose();
-            string folder = TestCatchments.NewFolder();
-            Builder.CreateNewProject(TestCatchments.Make(30), folder, null);
+            TestCatchments.StartProgram();
+            string projectFile = TestCatchments.CreateProject(TestCatchments.Make(30));
             Builder.isProjectLoad = false;
             Builder.currentCatchment = null;
 
-            using (FrmMain frm = new FrmMain(Path.Combine(folder, "Havza", "Havza.solviza")))
+            using (FrmMain frm = new FrmMain(projectFile))
             {
                 Assert.True(Builder.isProjectLoad);
                 Assert.Equal("Havza", Builder.currentCatchment.Name);

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Reflection;
 using SOLVIZA.Entities;
+using SOLVIZA_GUI;
 using Xunit;
 
 // Builder holds the program's state in static fields, so the tests run one at a time.
@@ -39,6 +41,49 @@ namespace SOLVIZA.Tests
             catchment.Simulation.CatchmentStartDateNumber = 0;
             catchment.Simulation.CatchmentFinishDateNumber = days - 1;
             return catchment;
+        }
+
+        /// <summary>
+        /// Starts the program's main window as Program.Main does, which sets up Builder.
+        /// </summary>
+        public static void StartProgram()
+        {
+            new FrmMain(string.Empty).Dispose();
+        }
+
+        /// <summary>
+        /// Creates the project through Builder.CreateNewProject in a new folder and returns the
+        /// path of its .solviza file.
+        /// </summary>
+        public static string CreateProject(Catchment catchment)
+        {
+            string folder = NewFolder();
+            Builder.CreateNewProject(catchment, folder, null);
+            return Path.Combine(folder, catchment.Name, catchment.Name + ".solviza");
+        }
+
+        public static string WriteFile(params string[] lines)
+        {
+            string path = Path.Combine(NewFolder(), "girdi.txt");
+            File.WriteAllLines(path, lines);
+            return path;
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static object Call(object owner, string name, params object[] arguments)
+        {
+            try
+            {
+                return owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(owner, arguments);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
         }
 
         public static string NewFolder()
