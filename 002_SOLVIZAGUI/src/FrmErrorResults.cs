@@ -122,7 +122,7 @@ namespace SOLVIZA_GUI
             // The timestamp uses dots instead of colons because a colon is not allowed in a
             // Windows file name.
             saveFileDialog1.FileName = catchment.Name + "_HataSonuçları_" +
-                                        DateTime.Now.ToString("dd-MM-yyyy HH.mm");
+                                        DateTime.Now.ToString("dd-MM-yyyy HH.mm") + ".xls";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 SetStatusStripText("Kaydediliyor... Lütfen Bekleyiniz.");

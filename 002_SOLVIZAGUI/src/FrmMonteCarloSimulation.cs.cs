@@ -452,7 +452,7 @@ namespace SOLVIZA_GUI
         {
             // Default name is the day, month and year, then the hour and minute separated by a
             // dot, because a colon is not allowed in file names.
-            saveFileDialog1.FileName = "OptimumDeğerler_" + System.DateTime.Now.ToString("dd-MM-yyyy HH.mm");
+            saveFileDialog1.FileName = "OptimumDeğerler_" + System.DateTime.Now.ToString("dd-MM-yyyy HH.mm") + ".xls";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 SetStatusStripText("Kaydediliyor... Lütfen Bekleyiniz.");

@@ -52,7 +52,7 @@ namespace SOLVIZA_GUI
         {
             // The default file name carries the catchment name and a timestamp; the time uses dots
             // instead of colons, because colons are not allowed in Windows file names.
-            saveFileDialog1.FileName = catchment.Name + "_AkımSonuçları_" + DateTime.Now.ToString("dd-MM-yyyy HH.mm");
+            saveFileDialog1.FileName = catchment.Name + "_AkımSonuçları_" + DateTime.Now.ToString("dd-MM-yyyy HH.mm") + ".xls";
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -73,7 +73,7 @@ namespace SOLVIZA_GUI
 
         private void btnSaveAllResults_Click(object sender, EventArgs e)
         {
-            saveFileDialog1.FileName = catchment.Name + "_TümSonuçlar_" + DateTime.Now.ToString("dd-MM-yyyy HH.mm");
+            saveFileDialog1.FileName = catchment.Name + "_TümSonuçlar_" + DateTime.Now.ToString("dd-MM-yyyy HH.mm") + ".xls";
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
