@@ -28,6 +28,19 @@ namespace SOLVIZA.Tests
             return catchment;
         }
 
+        /// <summary>
+        /// Saves the grid through the program's ExcelHelper and returns the file's first sheet.
+        /// </summary>
+        private static ISheet SaveAndRead(DataGridView grid)
+        {
+            string file = Path.Combine(TestCatchments.NewFolder(), "tablo.xls");
+            typeof(Builder).Assembly.GetType("SOLVIZA_GUI.Saving_File_Helper.ExcelHelper").GetMethod("SaveExcel").Invoke(null, new object[] { grid, new ProgressBar(), file });
+            using (FileStream stream = File.OpenRead(file))
+            {
+                return new HSSFWorkbook(stream).GetSheetAt(0);
+            }
+        }
+
         [Fact]
         public void RunCoversOnlyTheSpanThatWasSet()
         {
@@ -49,20 +62,14 @@ namespace SOLVIZA.Tests
                 frm.Show();
                 frm.SetCatchment(catchment);
                 DataGridView grid = TestCatchments.Field<DataGridView>(frm, "dtgWaterFlowResult");
-                string file = Path.Combine(TestCatchments.NewFolder(), "akim.xls");
-
-                typeof(Builder).Assembly.GetType("SOLVIZA_GUI.Saving_File_Helper.ExcelHelper").GetMethod("SaveExcel").Invoke(null, new object[] { grid, new ProgressBar(), file });
+                ISheet sheet = SaveAndRead(grid);
 
                 Assert.Equal(15, grid.Rows.Count);
-                using (FileStream stream = File.OpenRead(file))
-                {
-                    ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
-                    Assert.Equal(new[] { "Tarih", "Gözlenen", "Simüle Edilen" }, sheet.GetRow(0).Cells.Select(c => c.StringCellValue));
-                    Assert.Equal(15, sheet.LastRowNum);
-                    Assert.Equal("06.01.2020", sheet.GetRow(1).GetCell(0).StringCellValue);
-                    Assert.Equal(catchment.PTWList[5].WaterFlowObserved, sheet.GetRow(1).GetCell(1).NumericCellValue);
-                    Assert.Equal(catchment.PTWList[19].WaterFlowSimulated, sheet.GetRow(15).GetCell(2).NumericCellValue);
-                }
+                Assert.Equal(new[] { "Tarih", "Gözlenen", "Simüle Edilen" }, sheet.GetRow(0).Cells.Select(c => c.StringCellValue));
+                Assert.Equal(15, sheet.LastRowNum);
+                Assert.Equal("06.01.2020", sheet.GetRow(1).GetCell(0).StringCellValue);
+                Assert.Equal(catchment.PTWList[5].WaterFlowObserved, sheet.GetRow(1).GetCell(1).NumericCellValue);
+                Assert.Equal(catchment.PTWList[19].WaterFlowSimulated, sheet.GetRow(15).GetCell(2).NumericCellValue);
 
                 DataGridView detailed = TestCatchments.Field<DataGridView>(frm, "dtgCalculatedDatas");
                 Assert.Equal(15, detailed.Rows.Count);
@@ -90,6 +97,11 @@ namespace SOLVIZA.Tests
                 Assert.Equal(errors.NashSutcliff.ToString("F2"), value("Nash-Sutcliff"));
                 // Flow total [m³] over area [km²] * 1000 gives mm.
                 Assert.Equal((errors.TotalWaterFlowObserved / 100000).ToString("F2"), value("Toplam gözlenen çıkan yağış  [mm]"));
+
+                // The grid hides its column headers, so the file starts with its first row.
+                ISheet sheet = SaveAndRead(grid);
+                Assert.Equal(new[] { "Başlangıç Günü", "06.01.2020" }, sheet.GetRow(0).Cells.Select(c => c.StringCellValue));
+                Assert.Equal(grid.Rows.Count - 1, sheet.LastRowNum);
             }
         }
 

@@ -11,8 +11,9 @@ namespace SOLVIZA_GUI.Saving_File_Helper
     class ExcelHelper
     {
         /// <summary>
-        /// Writes the grid into an .xls file: the column header texts in the first row, then one
-        /// row per grid row. Numbers are written as numbers; dates and text as the grid shows them.
+        /// Writes the grid into an .xls file: the column header texts in the first row where the grid
+        /// shows its column headers, then one row per grid row (from the first row where it hides
+        /// them). Numbers are written as numbers; dates and text as the grid shows them.
         /// The progress bar moves from 0 up to the row count as the rows are written.
         /// </summary>
         public static void SaveExcel(DataGridView dataGridView, ProgressBar progressBar, string fileName)
@@ -20,10 +21,14 @@ namespace SOLVIZA_GUI.Saving_File_Helper
             HSSFWorkbook workbook = new HSSFWorkbook();
             ISheet sheet = workbook.CreateSheet("Sayfa1");
 
-            IRow headerRow = sheet.CreateRow(0);
-            for (int column = 0; column < dataGridView.Columns.Count; column++)
+            int firstRow = dataGridView.ColumnHeadersVisible ? 1 : 0;
+            if (dataGridView.ColumnHeadersVisible)
             {
-                headerRow.CreateCell(column).SetCellValue(dataGridView.Columns[column].HeaderText);
+                IRow headerRow = sheet.CreateRow(0);
+                for (int column = 0; column < dataGridView.Columns.Count; column++)
+                {
+                    headerRow.CreateCell(column).SetCellValue(dataGridView.Columns[column].HeaderText);
+                }
             }
 
             var rows = dataGridView.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).ToList();
@@ -33,7 +38,7 @@ namespace SOLVIZA_GUI.Saving_File_Helper
 
             for (int i = 0; i < rows.Count; i++)
             {
-                IRow excelRow = sheet.CreateRow(i + 1);
+                IRow excelRow = sheet.CreateRow(i + firstRow);
                 for (int column = 0; column < dataGridView.Columns.Count; column++)
                 {
                     DataGridViewCell cell = rows[i].Cells[column];
