@@ -231,6 +231,28 @@ namespace SOLVIZA.Tests
             Assert.Equal(0.5, day.Actual_E, 9);
             Assert.Equal(0.125, day.QWT, 9);
             Assert.Equal(2.375, slz, 9);
+
+            // A lower zone of 0.2, below the demand of 0.5, gives all it holds and no more.
+            suz = 0; slz = 0.2;
+            day = Groundwater(catchment, ref suz, ref slz, 0, 1, 4, 0);
+            Assert.Equal(0.2, day.Actual_E, 9);
+            Assert.Equal(1.9, slz, 9);
+        }
+
+        [Fact]
+        public void SnowPackAndSoilMoistureTotalsReferToLandArea()
+        {
+            Catchment catchment = TestCatchments.Make(20);
+            catchment.Lake.Area = 0.2;
+            catchment.RunProject();
+
+            // Day 5 lies in the cold half, under snow: each total is the units' area-weighted sum
+            // over the land's 1 - 0.2.
+            double snow = catchment.EVUCalculatedDatasList.Sum(evu => (evu.PTWList[5].CalculatedDatas.SnowPack + evu.PTWList[5].CalculatedDatas.WC) * evu.Area);
+            double soil = catchment.EVUCalculatedDatasList.Sum(evu => evu.PTWList[5].CalculatedDatas.SoilMoisture * evu.Area);
+            Assert.True(snow > 0);
+            Assert.Equal(snow / 0.8, catchment.PTWList[5].CalculatedDatas.SnowPack, 9);
+            Assert.Equal(soil / 0.8, catchment.PTWList[5].CalculatedDatas.SoilMoisture, 9);
         }
 
         [Fact]

@@ -497,7 +497,7 @@ namespace SOLVIZA.Entities
             PTWList[i_date].WaterFlowSimulated = PTWList[i_date].CalculatedDatas.QGenerated;
             // Liquid water held in the snow is added into SnowPack, and both totals are divided by
             // (1 - lake area) so they refer to land area only. Lake.Area must stay below 1.
-            PTWList[i_date].CalculatedDatas.SnowPack += PTWList[i_date].CalculatedDatas.WC / (1d - Lake.Area);
+            PTWList[i_date].CalculatedDatas.SnowPack = (PTWList[i_date].CalculatedDatas.SnowPack + PTWList[i_date].CalculatedDatas.WC) / (1d - Lake.Area);
             PTWList[i_date].CalculatedDatas.SoilMoisture /= 1d - Lake.Area;
         }
 
@@ -789,12 +789,13 @@ namespace SOLVIZA.Entities
             cDatasReal.SUZ -= (rn_uzt_res + whichgoes_rn_lzt_res);
 
             // When the lake is above TT, evaporation from the lake comes out of the lower zone,
-            // and the zone is never taken below zero.
+            // and the zone is never taken below zero: what is taken, at most the store, is counted
+            // before the store is reduced.
             if (Lake.CorrectedTemperature(ptw.TemperatureSimulated, 0, 0) > Lake.TT)
             {
                 double etReduction = cDatasReal.PET * Lake.Area;
-                cDatasReal.SLZ = Math.Max(cDatasReal.SLZ - etReduction, 0);
                 cDatasReal.Actual_E += Math.Min(cDatasReal.SLZ, etReduction);
+                cDatasReal.SLZ = Math.Max(cDatasReal.SLZ - etReduction, 0);
             }
             if (Lake.CorrectedTemperature(ptw.TemperatureSimulated, 0, 0) <= Lake.TT)
             {

@@ -46,11 +46,13 @@ namespace SOLVIZA.Entities
         #region Public Methods
         /// <summary>
         /// Two results count as equal when area, aspect and elevation zone match; the vegetation
-        /// zone and daily records are not compared, and the zone is compared by reference.
+        /// zone and daily records are not compared, and the zone is compared by reference. Null or
+        /// an object of another type is not equal.
         /// </summary>
         public override Boolean Equals(object other)
         {
-            EVUCalculatedDatas evuOther = (EVUCalculatedDatas)other;
+            EVUCalculatedDatas evuOther = other as EVUCalculatedDatas;
+            if (evuOther == null) return false;
             if (this.Area != evuOther.Area) return false;
             if (this.Aspect != evuOther.Aspect) return false;
             if ((this.ElevationZone) != evuOther.ElevationZone) return false;

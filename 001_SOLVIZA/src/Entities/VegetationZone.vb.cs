@@ -62,10 +62,12 @@ namespace SOLVIZA.Entities
 
         /// <summary>
         /// Zones are equal when all nine parameters match exactly; Id, ZoneNumber and Catchment are
-        /// ignored, so two zone numbers with the same parameter values compare equal.
+        /// ignored, so two zone numbers with the same parameter values compare equal. Null or an
+        /// object of another type is not equal.
         /// </summary>
         public override Boolean Equals(Object other){
-            VegetationZone otherZone = (VegetationZone)other;
+            VegetationZone otherZone = other as VegetationZone;
+            if (otherZone == null) return false;
             if (this.BETA != otherZone.BETA) return false;
             if (this.CFMAX != otherZone.CFMAX) return false;
             if (this.CFR != otherZone.CFR) return false;
