@@ -35,25 +35,29 @@ namespace SOLVIZA_GUI
             {
                 try
                 {
-                    const string fromAddress = "contact@reports.example";
-                    const string password = "<SMTP_PASSWORD>";
+                    // The mail account is the one that App.config's SmtpUser and SmtpPassword name.
+                    string fromAddress = System.Configuration.ConfigurationManager.AppSettings["SmtpUser"];
+                    string password = System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"];
 
                     const string subject = "SOLVIZA Hata Bildirimi";
 
-                    MailMessage msg = new MailMessage();
-                    SmtpClient sc = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpServer"]);
-                    msg.From = new MailAddress("info@reports.example");
-                    msg.To.Add("developer@reports.example");
-                    msg.Subject = subject;
-                    // ex must be set by the caller before submit, or the body throws and the catch
-                    // shows the error; without the reply box checked the Email line stays empty.
-                    msg.Body =
-                        "Email = " + tbEmail.Text + Environment.NewLine + "Class - Function = " + errmsg + Environment.NewLine + "Error Message = " + ex.Message + Environment.NewLine + "Inner exception = " + ex.InnerException;
-                    sc.Port = 587;
-                    sc.Credentials = new NetworkCredential(fromAddress, password);
-                    sc.EnableSsl = true;
+                    // Both are disposed after the attempt, whether the send succeeds or fails.
+                    using (MailMessage msg = new MailMessage())
+                    using (SmtpClient sc = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpServer"]))
+                    {
+                        msg.From = new MailAddress("info@reports.example");
+                        msg.To.Add("developer@reports.example");
+                        msg.Subject = subject;
+                        // ex must be set by the caller before submit, or the body throws and the catch
+                        // shows the error; without the reply box checked the Email line stays empty.
+                        msg.Body =
+                            "Email = " + tbEmail.Text + Environment.NewLine + "Class - Function = " + errmsg + Environment.NewLine + "Error Message = " + ex.Message + Environment.NewLine + "Inner exception = " + ex.InnerException;
+                        sc.Port = 587;
+                        sc.Credentials = new NetworkCredential(fromAddress, password);
+                        sc.EnableSsl = true;
 
-                    sc.Send(msg);
+                        sc.Send(msg);
+                    }
 
                     MessageBox.Show("Hata raporu başarıyla gönderildi. Yardımcı olduğunuz için teşekkürler.");
                     this.Close();

@@ -9,7 +9,7 @@ namespace SOLVIZA.Tests
         [Theory]
         [InlineData("kullanici@ornek.com", true)]
         [InlineData("ad.soyad-1@ornek.com.tr", true)]
-        [InlineData("kullanici@ornek.info", false)]
+        [InlineData("kullanici@ornek.info", true)]
         [InlineData("kullanici.ornek.com", false)]
         [InlineData("kullanici@ornek", false)]
         [InlineData("ad soyad@ornek.com", false)]

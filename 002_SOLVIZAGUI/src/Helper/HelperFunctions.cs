@@ -31,9 +31,9 @@ namespace SOLVIZA_GUI.Helper
 
         public static bool IsEmailAddressValid(string emailaddress)
         {
-            // The top-level domain must be groups of two or three word characters, so a longer
-            // final part such as ".info" is rejected.
-            Regex emailexpression = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+            // The domain parts after the first must be groups of at least two word characters, so
+            // a longer final part such as ".info" is taken too.
+            Regex emailexpression = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
             Match emailexpressionmatch = emailexpression.Match(emailaddress);
             if (emailexpressionmatch.Success)
                 return true;
