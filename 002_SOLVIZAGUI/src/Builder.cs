@@ -85,6 +85,16 @@ namespace SOLVIZA_GUI
             iSession = iSessionFactory.OpenSession();
         }
 
+        /// <summary>
+        /// Closes a session and its factory that no project uses any more, with their database
+        /// connections.
+        /// </summary>
+        private static void CloseSession(ISessionFactory sessionFactory, ISession session)
+        {
+            if (session != null) session.Close();
+            if (sessionFactory != null) sessionFactory.Close();
+        }
+
         public static void CreateNewProject(Catchment newCatchment, string selectedPath, string tempPtwFilePath)
         {
             //Setting directory paths and file paths
@@ -259,33 +269,51 @@ namespace SOLVIZA_GUI
 
         public static void SaveNewCatchment(Catchment m_catchment)
         {
-            // A fresh session factory and session replace any earlier ones; the previous session
-            // is not closed here.
+            // A fresh session factory and session replace any earlier ones, which are closed once
+            // the new project is saved.
+            ISessionFactory oldSessionFactory = iSessionFactory;
+            ISession oldSession = iSession;
             OpenSession();
             iSession.SaveOrUpdate(m_catchment);
             iSession.Flush();
+            CloseSession(oldSessionFactory, oldSession);
         }
 
         public static Boolean LoadCatchment(string filePath)
         {
+            // The open project's paths and session stay in use until the new project has been read.
+            string oldProjectFilePath = projectFilePath, oldProjectDirectoryPath = projectDirectoryPath;
+            string oldDbFilePath = dbFilePath, oldDbFilePathinProjectFile = dbFilePathinProjectFile;
+            ISessionFactory oldSessionFactory = iSessionFactory;
+            ISession oldSession = iSession;
+
             projectFilePath = filePath;
             projectDirectoryPath = Path.GetDirectoryName(filePath);
 
             // Any failure in reading the project file or database is reported only as false, with
-            // the cause discarded; isProjectLoad stays unchanged in that case.
+            // the cause discarded; isProjectLoad, the current catchment, its paths and its session
+            // stay unchanged in that case.
             try
             {
                 ReadProjectFile();
                 if (File.Exists(dbFilePath) == false)
-                    return false;
+                    throw new FileNotFoundException(null, dbFilePath);
 
                 ReadCatchmentDBFile();
             }
             catch
             {
+                CloseSession(iSessionFactory != oldSessionFactory ? iSessionFactory : null, iSession != oldSession ? iSession : null);
+                projectFilePath = oldProjectFilePath;
+                projectDirectoryPath = oldProjectDirectoryPath;
+                dbFilePath = oldDbFilePath;
+                dbFilePathinProjectFile = oldDbFilePathinProjectFile;
+                iSessionFactory = oldSessionFactory;
+                iSession = oldSession;
                 return false;
             }
 
+            CloseSession(oldSessionFactory, oldSession);
             isProjectLoad = true;
             return true;
         }

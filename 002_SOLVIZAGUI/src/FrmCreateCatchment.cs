@@ -792,6 +792,9 @@ namespace SOLVIZA_GUI
                 catch (Exception)
                 {
                     MessageBox.Show("Seçilen dosya okunamadı! Lütfen formata uygun dosya seçiniz.");
+                    // The rows read before the bad one are dropped too, so no part of the file
+                    // stays to be saved.
+                    this.newCatchment.PTWList.Clear();
                     break;
                 }
                 //okunan satırın sınıfa eklemesi
@@ -954,48 +957,51 @@ namespace SOLVIZA_GUI
             }
             else
             {
-                StreamReader reader = new StreamReader(openFileDialog1.FileName);
-                reader.ReadLine();
-                string s;
-
-                List<double> values = new List<double>();
-                bool values_ok = false;
-                // The allowed range comes from app settings. A missing key converts to 0, which
-                // limits the range to 0.
-                double min_value = Convert.ToDouble(ConfigurationManager.AppSettings["evgEvapMin"]);
-                double max_value = Convert.ToDouble((ConfigurationManager.AppSettings["evgEvapMax"]));
-
-
-                while ((s = reader.ReadLine()) != null)
+                // The reader is disposed on every way out, a value that does not convert included.
+                using (StreamReader reader = new StreamReader(openFileDialog1.FileName))
                 {
-                    //Without Rounding it doesn't work
-                    double val = Math.Round(Convert.ToDouble(s), 2);
-                    if (val >= min_value && val <= max_value)
+                    reader.ReadLine();
+                    string s;
+
+                    List<double> values = new List<double>();
+                    bool values_ok = false;
+                    // The allowed range comes from app settings. A missing key converts to 0, which
+                    // limits the range to 0.
+                    double min_value = Convert.ToDouble(ConfigurationManager.AppSettings["evgEvapMin"]);
+                    double max_value = Convert.ToDouble((ConfigurationManager.AppSettings["evgEvapMax"]));
+
+
+                    while ((s = reader.ReadLine()) != null)
                     {
-                        values.Add(val);
+                        //Without Rounding it doesn't work
+                        double val = Math.Round(Convert.ToDouble(s), 2);
+                        if (val >= min_value && val <= max_value)
+                        {
+                            values.Add(val);
+                        }
+                        else
+                        {
+                            // This flag is set when a value is out of range. It stops the loop, and
+                            // the month values are then not written, so the list keeps its previous
+                            // contents.
+                            values_ok = true;
+                            reader.Close();
+                            MessageBox.Show("Aylık ortalama buharlaşma değerleri" + " " + min_value.ToString() + "[mm]" + " ile" + " " + max_value.ToString() + "[mm]" + " " +
+                                "arasında olmalıdır." + Environment.NewLine + "Lütfen yüklemeye çalıştığınız dosyadaki değerleri gözden geçiriniz.");
+                            break;
+                        }
                     }
-                    else
+                    if (!values_ok)
                     {
-                        // This flag is set when a value is out of range. It stops the loop, and
-                        // the month values are then not written, so the list keeps its previous
-                        // contents.
-                        values_ok = true;
-                        reader.Close();
-                        MessageBox.Show("Aylık ortalama buharlaşma değerleri" + " " + min_value.ToString() + "[mm]" + " ile" + " " + max_value.ToString() + "[mm]" + " " +
-                            "arasında olmalıdır." + Environment.NewLine + "Lütfen yüklemeye çalıştığınız dosyadaki değerleri gözden geçiriniz.");
-                        break;
+                        // The values are written in file order into months by list index; the loop
+                        // assumes values holds at least as many entries as the list.
+                        for (int i = 0; i < newCatchment.EvaporationAverageList.Count; i++)
+                        {
+                            newCatchment.EvaporationAverageList[i].Evaporation = values[i];
+                        }
                     }
+                    reader.Close();
                 }
-                if (!values_ok)
-                {
-                    // The values are written in file order into months by list index; the loop
-                    // assumes values holds at least as many entries as the list.
-                    for (int i = 0; i < newCatchment.EvaporationAverageList.Count; i++)
-                    {
-                        newCatchment.EvaporationAverageList[i].Evaporation = values[i];
-                    }
-                }
-                reader.Close();
             }
         }
 
@@ -1029,47 +1035,50 @@ namespace SOLVIZA_GUI
             }
             else
             {
-                StreamReader reader = new StreamReader(openFileDialog1.FileName);
-                reader.ReadLine();  
-                string s;
+                // The reader is disposed on every way out, a value that does not convert included.
+                using (StreamReader reader = new StreamReader(openFileDialog1.FileName))
+                {
+                    reader.ReadLine();  
+                    string s;
                 
-                List<double> values = new List<double>();
-                bool values_ok = false;
-                // The temperature range is read from app settings in the same way as the
-                // evaporation range.
-                double min_value = Convert.ToDouble(ConfigurationManager.AppSettings["evgTempMin"]);
-                double max_value = Convert.ToDouble((ConfigurationManager.AppSettings["evgTempMax"]));
+                    List<double> values = new List<double>();
+                    bool values_ok = false;
+                    // The temperature range is read from app settings in the same way as the
+                    // evaporation range.
+                    double min_value = Convert.ToDouble(ConfigurationManager.AppSettings["evgTempMin"]);
+                    double max_value = Convert.ToDouble((ConfigurationManager.AppSettings["evgTempMax"]));
 
 
-                while ((s = reader.ReadLine()) != null)
-                {
-                    //Without Rounding it doesn't work
-                    double val = Math.Round(Convert.ToDouble(s), 2);
-                    if (val >= min_value && val <= max_value)
+                    while ((s = reader.ReadLine()) != null)
                     {
-                        values.Add(val);
+                        //Without Rounding it doesn't work
+                        double val = Math.Round(Convert.ToDouble(s), 2);
+                        if (val >= min_value && val <= max_value)
+                        {
+                            values.Add(val);
+                        }
+                        else
+                        {
+                            // An out-of-range temperature stops the read and leaves the existing
+                            // monthly temperatures unchanged.
+                            values_ok = true;
+                            reader.Close();
+                            MessageBox.Show("Aylık ortalama sıcaklık değerleri" + " " + min_value.ToString() + "[C°]" + " ile" + " " + max_value.ToString() + "[C°]" + " " +
+                                "arasında olmalıdır." + Environment.NewLine + "Lütfen yüklemeye çalıştığınız dosyadaki değerleri gözden geçiriniz.");
+                            break;
+                        }
                     }
-                    else
+                    if (!values_ok)
                     {
-                        // An out-of-range temperature stops the read and leaves the existing
-                        // monthly temperatures unchanged.
-                        values_ok = true;
-                        reader.Close();
-                        MessageBox.Show("Aylık ortalama sıcaklık değerleri" + " " + min_value.ToString() + "[C°]" + " ile" + " " + max_value.ToString() + "[C°]" + " " +
-                            "arasında olmalıdır." + Environment.NewLine + "Lütfen yüklemeye çalıştığınız dosyadaki değerleri gözden geçiriniz.");
-                        break;
+                        // The monthly temperatures are written by index from the values read from the
+                        // file.
+                        for (int i = 0; i < newCatchment.TemperatureAverageList.Count; i++)
+                        {
+                            newCatchment.TemperatureAverageList[i].Temperature = values[i];
+                        }
                     }
+                    reader.Close();
                 }
-                if (!values_ok)
-                {
-                    // The monthly temperatures are written by index from the values read from the
-                    // file.
-                    for (int i = 0; i < newCatchment.TemperatureAverageList.Count; i++)
-                    {
-                        newCatchment.TemperatureAverageList[i].Temperature = values[i];
-                    }
-                }
-                reader.Close();
                
             }
         }

@@ -22,8 +22,9 @@ namespace SOLVIZA_GUI
         /// </summary>
         ParameterLimits tempLimits;
         /// <summary>
-        /// Kept runs, in the order they passed the filters; grid row i of dtgResults is built from
-        /// element i, and the result buttons index back into this list by row.
+        /// Kept runs, in the order they passed the filters; row i of the table behind dtgResults is
+        /// built from element i, and the result buttons index back into this list through
+        /// SelectedResultIndex, since a sorted grid shows the rows in another order.
         /// </summary>
         List<Catchment> lstCatchment;
         bool isbwCanceled;
@@ -125,7 +126,10 @@ namespace SOLVIZA_GUI
             // Results from the previous run are dropped before new ones are added, so the list
             // only ever holds one run's results.
             lstCatchment.Clear();
-            int numberOfSimulation = Convert.ToInt32(txtNumberOfSimulation.Text);
+            // The count and, after each run, the filters are read on the form's thread, as its
+            // controls need.
+            int numberOfSimulation = 0;
+            Invoke((MethodInvoker)delegate { numberOfSimulation = Convert.ToInt32(txtNumberOfSimulation.Text); });
             // The project's own catchment is run once before any copy is taken, so every clone
             // starts from the state that run leaves behind.
             Builder.RunProject(Builder.currentCatchment);
@@ -179,29 +183,32 @@ namespace SOLVIZA_GUI
                 // no filter checked, every run is kept. Values equal to a threshold pass: RMSE
                 // must not exceed it, while correlation and Nash-Sutcliffe must not fall below it.
                 bool isSuitable = true;
-                if (cbRMSE.Checked)
+                Invoke((MethodInvoker)delegate
                 {
-                    if (tempCatchment.ErrorParameters.RMSE > Convert.ToDouble(txtRMSE.Text))
+                    if (cbRMSE.Checked)
                     {
-                        isSuitable = false;
+                        if (tempCatchment.ErrorParameters.RMSE > Convert.ToDouble(txtRMSE.Text))
+                        {
+                            isSuitable = false;
+                        }
                     }
-                }
 
-                if (cbCorrelation.Checked)
-                {
-                    if (tempCatchment.ErrorParameters.Correlation < Convert.ToDouble(txtCorrelation.Text))
+                    if (cbCorrelation.Checked)
                     {
-                        isSuitable = false;
+                        if (tempCatchment.ErrorParameters.Correlation < Convert.ToDouble(txtCorrelation.Text))
+                        {
+                            isSuitable = false;
+                        }
                     }
-                }
 
-                if (cbNashSutcliffe.Checked)
-                {
-                    if (tempCatchment.ErrorParameters.NashSutcliff < Convert.ToDouble(txtNashSutcliff.Text))
+                    if (cbNashSutcliffe.Checked)
                     {
-                        isSuitable = false;
+                        if (tempCatchment.ErrorParameters.NashSutcliff < Convert.ToDouble(txtNashSutcliff.Text))
+                        {
+                            isSuitable = false;
+                        }
                     }
-                }
+                });
 
                 if (isSuitable)
                 {
@@ -387,19 +394,29 @@ namespace SOLVIZA_GUI
             }
         }
 
+        /// <summary>
+        /// Index in lstCatchment of the grid's current row: the row's place in the bound table,
+        /// which stays the same when the grid is sorted by a column.
+        /// </summary>
+        private int SelectedResultIndex()
+        {
+            DataRow row = ((DataRowView)dtgResults.CurrentRow.DataBoundItem).Row;
+            return row.Table.Rows.IndexOf(row);
+        }
+
         private void btnShowResults_Click(object sender, EventArgs e)
         {
-            Builder.ShowResultTable(lstCatchment[dtgResults.CurrentCell.RowIndex]);
+            Builder.ShowResultTable(lstCatchment[SelectedResultIndex()]);
         }
 
         private void btnDrawChart_Click(object sender, EventArgs e)
         {
-            Builder.ShowChart(lstCatchment[dtgResults.CurrentCell.RowIndex]);
+            Builder.ShowChart(lstCatchment[SelectedResultIndex()]);
         }
 
         private void btnErrorParameters_Click(object sender, EventArgs e)
         {
-            Builder.ShowErrorResults(lstCatchment[dtgResults.CurrentCell.RowIndex]);
+            Builder.ShowErrorResults(lstCatchment[SelectedResultIndex()]);
         }
 
         private void dtgResults_SelectionChanged(object sender, EventArgs e)
@@ -424,7 +441,7 @@ namespace SOLVIZA_GUI
                 dt.Columns.Add(new DataColumn("", typeof(string)));
                 dt.Columns.Add(new DataColumn("", typeof(string)));
 
-                int rowIndex = dtgResults.CurrentCell.RowIndex;
+                int rowIndex = SelectedResultIndex();
 
                 Catchment tempCatchment = lstCatchment[rowIndex];
 
@@ -472,7 +489,7 @@ namespace SOLVIZA_GUI
             if (MessageBox.Show("Oluşturulan optimum veriler proje verileri ile değiştirilecektir." + Environment.NewLine + "Onaylıyor musunuz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
                 SetStatusStripText("Kaydediliyor... Lütfen Bekleyiniz.");
-                Catchment tempCatchment = lstCatchment[dtgResults.CurrentRow.Index];
+                Catchment tempCatchment = lstCatchment[SelectedResultIndex()];
 
                 Builder.currentCatchment.CatchmentParameters.Cet = tempCatchment.CatchmentParameters.Cet;
                 Builder.currentCatchment.CatchmentParameters.K0 = tempCatchment.CatchmentParameters.K0;
@@ -751,14 +768,16 @@ namespace SOLVIZA_GUI
 
         #region BackgroundWorker
         /// <summary>
-        /// The limits are read and checked on the worker thread; if the check fails, no simulation
-        /// runs and isErrorOfLimits drives the status message.
+        /// The limits are read and checked on the form's thread, through Invoke, as the controls
+        /// and message boxes need; if the check fails, no simulation runs and isErrorOfLimits
+        /// drives the status message.
         /// </summary>
         private void bwRunMonteCarloSimulation_DoWork(object sender, DoWorkEventArgs e)
         {
             isErrorOfLimits = false;
-            UpdateLimits();
-            if (ControlLimits())
+            bool isLimitsSuitable = false;
+            Invoke((MethodInvoker)delegate { UpdateLimits(); isLimitsSuitable = ControlLimits(); });
+            if (isLimitsSuitable)
             {
                 try
                 {
@@ -771,7 +790,7 @@ namespace SOLVIZA_GUI
                 {
                     isErrorOfRun = true;
                     bool isDevelopperError;
-                    Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmRun.cs - bwRunProject_DoWork", out isDevelopperError, this);
+                    Invoke((MethodInvoker)delegate { Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmRun.cs - bwRunProject_DoWork", out isDevelopperError, this); });
                 }
             }
             else
@@ -801,7 +820,9 @@ namespace SOLVIZA_GUI
                 }
                 else
                 {
-                    if (isErrorOfRun)
+                    // e.Error holds what was thrown outside StartSimulation's own catch, such as a
+                    // limit that does not parse.
+                    if (isErrorOfRun || e.Error != null)
                     {
                         SetStatusStripText("Hata oluştu!");
                         MessageBox.Show("Hata oluştu!");

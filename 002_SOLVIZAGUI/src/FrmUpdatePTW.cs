@@ -193,14 +193,9 @@ namespace SOLVIZA_GUI
 
         private void ReadAndLoadPTWFromFile(string ptwFilePath)
         {
-            // The old records are deleted from the session before the list is cleared; the list
-            // must not be modified while it is being iterated.
-            foreach (PTW p in Builder.currentCatchment.PTWList)
-            {
-                PTW tempPTW = p;
-                Builder.iSession.Delete(tempPTW);
-            }
-            Builder.currentCatchment.PTWList.Clear();
+            // The rows are read into this list first; the catchment's records are replaced only
+            // once the whole file has been read.
+            List<PTW> readPTWList = new List<PTW>();
 
             // The file is read fully once only to size the progress bar.
             int readLenghtAll = File.ReadAllLines(ptwFilePath).Length;
@@ -251,17 +246,31 @@ namespace SOLVIZA_GUI
                     // Observed and simulated values start equal; the -99 fills the value between
                     // temperature and flow.
                     PTW existingPTW = new PTW(dateMax, yagis, yagis, sicaklik, sicaklik, -99, akim);
-                    Builder.currentCatchment.AddPTW(existingPTW);
+                    readPTWList.Add(existingPTW);
                 }
                 catch (Exception)
                 {
                     MessageBox.Show("Seçilen dosya okunamadı! Lütfen formata uygun dosya seçiniz.");
-                    // Reading stops at the first bad row; rows already added stay in the
-                    // catchment.
-                    break;
+                    // Reading stops at the first bad row, and the catchment keeps its old
+                    // records.
+                    streamReader.Close();
+                    return;
                 }
             }
             streamReader.Close();
+
+            // The old records are deleted from the session before the list is cleared; the list
+            // must not be modified while it is being iterated.
+            foreach (PTW p in Builder.currentCatchment.PTWList)
+            {
+                PTW tempPTW = p;
+                Builder.iSession.Delete(tempPTW);
+            }
+            Builder.currentCatchment.PTWList.Clear();
+            foreach (PTW p in readPTWList)
+            {
+                Builder.currentCatchment.AddPTW(p);
+            }
         }
 
         #region CodeCreatedByProgram

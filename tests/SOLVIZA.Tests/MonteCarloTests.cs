@@ -1,5 +1,7 @@
+using System;
 using System.ComponentModel;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using SOLVIZA.Entities;
@@ -32,6 +34,68 @@ namespace SOLVIZA.Tests
             Assert.Same(projectErrors, project.ErrorParameters);
             Assert.NotEqual(projectErrors.RMSE, clone.ErrorParameters.RMSE);
             Assert.NotEqual(projectFlows, clone.PTWList.Select(p => p.WaterFlowSimulated));
+        }
+
+        private static string StartAndWait(FrmMonteCarloSimulation frm)
+        {
+            TestCatchments.Call(frm, "btnMCStart_Click", null, EventArgs.Empty);
+            Stopwatch watch = Stopwatch.StartNew();
+            while (TestCatchments.Field<bool>(frm, "isBackgroundWorker") && watch.Elapsed.TotalSeconds < 60)
+                Application.DoEvents();
+            return ((ToolStripStatusLabel)typeof(FrmRoot).GetField("toolStripStatusLabelFrmRoot", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm)).Text;
+        }
+
+        [Fact]
+        public void StartRunsInTheBackgroundAndTheSelectedResultLoadsIntoTheProject()
+        {
+            TestCatchments.StartProgram();
+            Assert.True(Builder.LoadCatchment(TestCatchments.CreateProject(TestCatchments.Make(30))));
+            bool checks = Control.CheckForIllegalCrossThreadCalls;
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                using (FrmMonteCarloSimulation frm = new FrmMonteCarloSimulation())
+                {
+                    frm.Show();
+                    TestCatchments.Field<TextBox>(frm, "txtNumberOfSimulation").Text = "4";
+                    foreach (string name in new[] { "cbRMSE", "cbCorrelation", "cbNashSutcliffe" })
+                        TestCatchments.Field<CheckBox>(frm, name).Checked = false;
+
+                    // With cross-thread checks on, the worker reaches the form's controls through
+                    // the form's own thread.
+                    Assert.Equal("Hesaplandı. Başarılı simülasyon sayısı : 4", StartAndWait(frm));
+                    List<Catchment> results = TestCatchments.Field<List<Catchment>>(frm, "lstCatchment");
+                    Assert.Equal(4, results.Count);
+
+                    // Sorted by name, "Sonuç 4" comes first; its own values go into the project.
+                    DataGridView grid = TestCatchments.Field<DataGridView>(frm, "dtgResults");
+                    grid.Sort(grid.Columns["Sonuçlar"], ListSortDirection.Descending);
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    Assert.Equal("Sonuç 4", TestCatchments.Field<Label>(frm, "lblResultName").Text);
+                    Assert.Equal(new[] { "Oluşturulan optimum veriler proje verileri ile değiştirilecektir." + Environment.NewLine + "Onaylıyor musunuz?" },
+                        TestCatchments.AnswerMessageBoxes(DialogResult.Yes, () => TestCatchments.Call(frm, "btnSaveCatchment_Click", null, EventArgs.Empty)));
+                    Assert.Equal(results[3].CatchmentParameters.Cet, Builder.currentCatchment.CatchmentParameters.Cet);
+                    Assert.Equal(results[3].VegetationZoneList[0].FC, Builder.currentCatchment.VegetationZoneList[0].FC);
+
+                    // A minimum above its maximum is told in a message box on the form's thread,
+                    // and nothing runs.
+                    TestCatchments.Field<TextBox>(frm, "txtTTMin").Text = "0.4";
+                    TestCatchments.Field<TextBox>(frm, "txtTTMax").Text = "0.3";
+                    string status = null;
+                    Assert.Equal(new[] { "'TT' alt limit değeri üst limit değerinden büyük!" }, TestCatchments.AnswerMessageBoxes(DialogResult.OK, () => status = StartAndWait(frm)));
+                    Assert.Equal("Limit değerlerinde hata var!", status);
+
+                    // A limit that does not parse ends the run as an error, not as a success.
+                    TestCatchments.Field<TextBox>(frm, "txtTTMin").Text = "-2";
+                    TestCatchments.Field<TextBox>(frm, "txtCetMin").Text = "abc";
+                    Assert.Equal(new[] { "Hata oluştu!" }, TestCatchments.AnswerMessageBoxes(DialogResult.OK, () => status = StartAndWait(frm)));
+                    Assert.Equal("Hata oluştu!", status);
+                }
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = checks;
+            }
         }
 
         private static void SetLimits(FrmMonteCarloSimulation frm, string parameter, double value)
@@ -67,6 +131,7 @@ namespace SOLVIZA.Tests
 
             using (FrmMonteCarloSimulation frm = new FrmMonteCarloSimulation())
             {
+                frm.Show();   // as the program shows it: the boxes are read through its thread
                 foreach (var value in values) SetLimits(frm, value.Key, value.Value);
                 TestCatchments.Field<TextBox>(frm, "txtNumberOfSimulation").Text = "2";
                 frm.UpdateLimits();

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using SOLVIZA.Entities;
 using SOLVIZA_GUI;
 using Xunit;
@@ -60,6 +61,11 @@ namespace SOLVIZA.Tests
             Builder.RemoveVegetationZone(current, current.VegetationZoneList[1], 1);
             using (FrmUpdatePTW frm = new FrmUpdatePTW())
             {
+                // A file with a bad row leaves the records as they were.
+                Assert.Equal(new[] { "Seçilen dosya okunamadı! Lütfen formata uygun dosya seçiniz." }, TestCatchments.AnswerMessageBoxes(DialogResult.OK, () =>
+                    TestCatchments.Call(frm, "ReadAndLoadPTWFromFile", TestCatchments.WriteFile("Tarih\tYagis\tSicaklik\tAkim", "20210301\t1.5\t2\t4", "20210302\tx\t3.25\t5"))));
+                Assert.Equal(20, current.PTWList.Count);
+
                 TestCatchments.Call(frm, "ReadAndLoadPTWFromFile", TestCatchments.WriteFile("Tarih\tYagis\tSicaklik\tAkim", "20210301\t1.5\t2\t4", "20210302\t0\t3.25\t5"));
             }
             Builder.SaveCatchment(current);
@@ -85,6 +91,21 @@ namespace SOLVIZA.Tests
             Assert.False(Builder.LoadCatchment(TestCatchments.WriteFile("Tarih\tYagis", "20200101\t1")));
             Assert.False(Builder.isProjectLoad);
             Assert.Null(Builder.currentCatchment);
+
+            // Nor does a project whose database is empty, while another is open: the open one
+            // stays, and saving still writes to its own database.
+            string emptyProject = TestCatchments.CreateProject(TestCatchments.Make(10));
+            File.WriteAllBytes(Path.Combine(Path.GetDirectoryName(emptyProject), "Proje Dosyalari", "Havza.db"), new byte[0]);
+            string projectFile = TestCatchments.CreateProject(TestCatchments.Make(10));
+            Assert.True(Builder.LoadCatchment(projectFile));
+            Catchment open = Builder.currentCatchment;
+
+            Assert.False(Builder.LoadCatchment(emptyProject));
+            Assert.Same(open, Builder.currentCatchment);
+            open.CatchmentParameters.Cet = 0.3;
+            Builder.SaveCatchment(open);
+            Assert.True(Builder.LoadCatchment(projectFile));
+            Assert.Equal(0.3, Builder.currentCatchment.CatchmentParameters.Cet);
         }
 
         [Fact]
@@ -99,7 +120,11 @@ namespace SOLVIZA.Tests
             Assert.Equal(new[] { "2-1", "2-2", "2-3" }, catchment.ElevationZoneList[1].EVUList.Select(e => e.ZoneNumber));
 
             // The zones hold the same parameter values, so they are Equal: the one given must go.
+            // Nothing else is equal to a zone.
             VegetationZone second = catchment.VegetationZoneList[1];
+            Assert.True(second.Equals(catchment.VegetationZoneList[0]));
+            Assert.False(second.Equals(null));
+            Assert.False(second.Equals(catchment.ElevationZoneList[0]));
             Builder.RemoveVegetationZone(catchment, second, 1);
 
             Assert.DoesNotContain(catchment.VegetationZoneList, zone => ReferenceEquals(zone, second));
@@ -145,6 +170,14 @@ namespace SOLVIZA.Tests
                 // A second file replaces the first; its dates are read by Convert.ToDateTime.
                 TestCatchments.Call(frm, "ReadAndLoadPTWFromFile", TestCatchments.WriteFile("Tarih\tYagis\tSicaklik\tAkim", "2020-03-01\t1\t2\t3"));
                 Assert.Equal(new DateTime(2020, 3, 1), frm.newCatchment.PTWList.Single().Date);
+
+                // A file with a bad row partway leaves no rows, so the project can't be made with
+                // part of it.
+                Assert.Equal(new[] { "Seçilen dosya okunamadı! Lütfen formata uygun dosya seçiniz.", "Yağış sıcaklık akım değerlerini yüklemelisiniz!" }, TestCatchments.AnswerMessageBoxes(DialogResult.OK, () =>
+                {
+                    TestCatchments.Call(frm, "ReadAndLoadPTWFromFile", TestCatchments.WriteFile("Tarih\tYagis\tSicaklik\tAkim", "20200301\t1\t2\t3", "20200302\tx\t2\t3"));
+                    Assert.False((bool)TestCatchments.Call(frm, "ControlValidationsBeforeSavingCatchment"));
+                }));
             }
         }
     }

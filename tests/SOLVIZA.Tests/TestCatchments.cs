@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using SOLVIZA.Entities;
 using SOLVIZA_GUI;
 using Xunit;
@@ -84,6 +87,29 @@ namespace SOLVIZA.Tests
             {
                 throw ex.InnerException;
             }
+        }
+
+        /// <summary>
+        /// Runs action and gives each message box that it opens the answer; returns the boxes'
+        /// texts.
+        /// </summary>
+        public static List<string> AnswerMessageBoxes(DialogResult answer, Action action)
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm" && form.DialogResult == DialogResult.None).ToList())
+                    {
+                        texts.Add(Field<string>(box, "msgbox_text"));
+                        box.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
         }
 
         public static string NewFolder()
