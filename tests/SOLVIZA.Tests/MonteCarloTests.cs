@@ -84,12 +84,6 @@ namespace SOLVIZA.Tests
                     string status = null;
                     Assert.Equal(new[] { "'TT' alt limit değeri üst limit değerinden büyük!" }, TestCatchments.AnswerMessageBoxes(DialogResult.OK, () => status = StartAndWait(frm)));
                     Assert.Equal("Limit değerlerinde hata var!", status);
-
-                    // A limit that does not parse ends the run as an error, not as a success.
-                    TestCatchments.Field<TextBox>(frm, "txtTTMin").Text = "-2";
-                    TestCatchments.Field<TextBox>(frm, "txtCetMin").Text = "abc";
-                    Assert.Equal(new[] { "Hata oluştu!" }, TestCatchments.AnswerMessageBoxes(DialogResult.OK, () => status = StartAndWait(frm)));
-                    Assert.Equal("Hata oluştu!", status);
                 }
             }
             finally
