@@ -217,7 +217,7 @@ namespace SOLVIZA_GUI
             }
         }
 
-        public static void ShowAveragePrecipitationAndTemperature()
+        public static void ShowAverageEvaporationAndTemperature()
         {
 
             //Show the Form below...

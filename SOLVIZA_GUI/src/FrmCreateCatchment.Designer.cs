@@ -53,12 +53,12 @@ namespace SOLVIZA_GUI
             this.dtgLake = new System.Windows.Forms.DataGridView();
             this.btnSecondTabPageBack = new System.Windows.Forms.Button();
             this.btnSecondTabPageForward = new System.Windows.Forms.Button();
-            this.tabPagePrecipitationAndTemperatureAverage = new System.Windows.Forms.TabPage();
+            this.tabPageEvaporationAndTemperatureAverage = new System.Windows.Forms.TabPage();
             this.btnLoadTMean = new System.Windows.Forms.Button();
             this.btnLoadEVAP = new System.Windows.Forms.Button();
             this.groupBoxTemperatureAverage = new System.Windows.Forms.GroupBox();
             this.dtgTemperatureAverage = new System.Windows.Forms.DataGridView();
-            this.groupBoxPrecipitationAverage = new System.Windows.Forms.GroupBox();
+            this.groupBoxEvaporationAverage = new System.Windows.Forms.GroupBox();
             this.dtgEvaporationAverage = new System.Windows.Forms.DataGridView();
             this.btnThirdTabPageBack = new System.Windows.Forms.Button();
             this.btnThirdTabPageForward = new System.Windows.Forms.Button();
@@ -91,10 +91,10 @@ namespace SOLVIZA_GUI
             ((System.ComponentModel.ISupportInitialize)(this.dtgEVUs)).BeginInit();
             this.groupBoxLake.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dtgLake)).BeginInit();
-            this.tabPagePrecipitationAndTemperatureAverage.SuspendLayout();
+            this.tabPageEvaporationAndTemperatureAverage.SuspendLayout();
             this.groupBoxTemperatureAverage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dtgTemperatureAverage)).BeginInit();
-            this.groupBoxPrecipitationAverage.SuspendLayout();
+            this.groupBoxEvaporationAverage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dtgEvaporationAverage)).BeginInit();
             this.tabPagePTW.SuspendLayout();
             this.groupBoxPTW.SuspendLayout();
@@ -105,7 +105,7 @@ namespace SOLVIZA_GUI
             // 
             this.tabControlCreateCatchment.Controls.Add(this.tabPageCatchmentParameters);
             this.tabControlCreateCatchment.Controls.Add(this.tabPageElevationVegetationZones);
-            this.tabControlCreateCatchment.Controls.Add(this.tabPagePrecipitationAndTemperatureAverage);
+            this.tabControlCreateCatchment.Controls.Add(this.tabPageEvaporationAndTemperatureAverage);
             this.tabControlCreateCatchment.Controls.Add(this.tabPagePTW);
             this.tabControlCreateCatchment.Location = new System.Drawing.Point(12, 12);
             this.tabControlCreateCatchment.Name = "tabControlCreateCatchment";
@@ -510,21 +510,21 @@ namespace SOLVIZA_GUI
             this.btnSecondTabPageForward.UseVisualStyleBackColor = true;
             this.btnSecondTabPageForward.Click += new System.EventHandler(this.btnSecondTabPageForward_Click);
             // 
-            // tabPagePrecipitationAndTemperatureAverage
+            // tabPageEvaporationAndTemperatureAverage
             // 
-            this.tabPagePrecipitationAndTemperatureAverage.BackColor = System.Drawing.Color.Transparent;
-            this.tabPagePrecipitationAndTemperatureAverage.Controls.Add(this.btnLoadTMean);
-            this.tabPagePrecipitationAndTemperatureAverage.Controls.Add(this.btnLoadEVAP);
-            this.tabPagePrecipitationAndTemperatureAverage.Controls.Add(this.groupBoxTemperatureAverage);
-            this.tabPagePrecipitationAndTemperatureAverage.Controls.Add(this.groupBoxPrecipitationAverage);
-            this.tabPagePrecipitationAndTemperatureAverage.Controls.Add(this.btnThirdTabPageBack);
-            this.tabPagePrecipitationAndTemperatureAverage.Controls.Add(this.btnThirdTabPageForward);
-            this.tabPagePrecipitationAndTemperatureAverage.Location = new System.Drawing.Point(4, 22);
-            this.tabPagePrecipitationAndTemperatureAverage.Name = "tabPagePrecipitationAndTemperatureAverage";
-            this.tabPagePrecipitationAndTemperatureAverage.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPagePrecipitationAndTemperatureAverage.Size = new System.Drawing.Size(882, 476);
-            this.tabPagePrecipitationAndTemperatureAverage.TabIndex = 2;
-            this.tabPagePrecipitationAndTemperatureAverage.Text = "Aylık Ortalama Buharlaşma ve Sıcaklık Değerleri";
+            this.tabPageEvaporationAndTemperatureAverage.BackColor = System.Drawing.Color.Transparent;
+            this.tabPageEvaporationAndTemperatureAverage.Controls.Add(this.btnLoadTMean);
+            this.tabPageEvaporationAndTemperatureAverage.Controls.Add(this.btnLoadEVAP);
+            this.tabPageEvaporationAndTemperatureAverage.Controls.Add(this.groupBoxTemperatureAverage);
+            this.tabPageEvaporationAndTemperatureAverage.Controls.Add(this.groupBoxEvaporationAverage);
+            this.tabPageEvaporationAndTemperatureAverage.Controls.Add(this.btnThirdTabPageBack);
+            this.tabPageEvaporationAndTemperatureAverage.Controls.Add(this.btnThirdTabPageForward);
+            this.tabPageEvaporationAndTemperatureAverage.Location = new System.Drawing.Point(4, 22);
+            this.tabPageEvaporationAndTemperatureAverage.Name = "tabPageEvaporationAndTemperatureAverage";
+            this.tabPageEvaporationAndTemperatureAverage.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageEvaporationAndTemperatureAverage.Size = new System.Drawing.Size(882, 476);
+            this.tabPageEvaporationAndTemperatureAverage.TabIndex = 2;
+            this.tabPageEvaporationAndTemperatureAverage.Text = "Aylık Ortalama Buharlaşma ve Sıcaklık Değerleri";
             // 
             // btnLoadTMean
             // 
@@ -586,16 +586,16 @@ namespace SOLVIZA_GUI
             this.dtgTemperatureAverage.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgTemperatureAverage_CellMouseEnter);
             this.dtgTemperatureAverage.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dtgTemperatureAverage_DataError);
             // 
-            // groupBoxPrecipitationAverage
+            // groupBoxEvaporationAverage
             // 
-            this.groupBoxPrecipitationAverage.AutoSize = true;
-            this.groupBoxPrecipitationAverage.Controls.Add(this.dtgEvaporationAverage);
-            this.groupBoxPrecipitationAverage.Location = new System.Drawing.Point(105, 21);
-            this.groupBoxPrecipitationAverage.Name = "groupBoxPrecipitationAverage";
-            this.groupBoxPrecipitationAverage.Size = new System.Drawing.Size(237, 296);
-            this.groupBoxPrecipitationAverage.TabIndex = 6;
-            this.groupBoxPrecipitationAverage.TabStop = false;
-            this.groupBoxPrecipitationAverage.Text = "Aylık Ortalama Buharlaşma Değerleri";
+            this.groupBoxEvaporationAverage.AutoSize = true;
+            this.groupBoxEvaporationAverage.Controls.Add(this.dtgEvaporationAverage);
+            this.groupBoxEvaporationAverage.Location = new System.Drawing.Point(105, 21);
+            this.groupBoxEvaporationAverage.Name = "groupBoxEvaporationAverage";
+            this.groupBoxEvaporationAverage.Size = new System.Drawing.Size(237, 296);
+            this.groupBoxEvaporationAverage.TabIndex = 6;
+            this.groupBoxEvaporationAverage.TabStop = false;
+            this.groupBoxEvaporationAverage.Text = "Aylık Ortalama Buharlaşma Değerleri";
             // 
             // dtgEvaporationAverage
             // 
@@ -623,8 +623,8 @@ namespace SOLVIZA_GUI
             this.dtgEvaporationAverage.ShowCellToolTips = false;
             this.dtgEvaporationAverage.Size = new System.Drawing.Size(190, 231);
             this.dtgEvaporationAverage.TabIndex = 0;
-            this.dtgEvaporationAverage.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgPrecipitationAverage_CellMouseEnter);
-            this.dtgEvaporationAverage.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dtgPrecipitationAverage_DataError);
+            this.dtgEvaporationAverage.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgEvaporationAverage_CellMouseEnter);
+            this.dtgEvaporationAverage.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dtgEvaporationAverage_DataError);
             // 
             // btnThirdTabPageBack
             // 
@@ -781,11 +781,11 @@ namespace SOLVIZA_GUI
             ((System.ComponentModel.ISupportInitialize)(this.dtgEVUs)).EndInit();
             this.groupBoxLake.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dtgLake)).EndInit();
-            this.tabPagePrecipitationAndTemperatureAverage.ResumeLayout(false);
-            this.tabPagePrecipitationAndTemperatureAverage.PerformLayout();
+            this.tabPageEvaporationAndTemperatureAverage.ResumeLayout(false);
+            this.tabPageEvaporationAndTemperatureAverage.PerformLayout();
             this.groupBoxTemperatureAverage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dtgTemperatureAverage)).EndInit();
-            this.groupBoxPrecipitationAverage.ResumeLayout(false);
+            this.groupBoxEvaporationAverage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dtgEvaporationAverage)).EndInit();
             this.tabPagePTW.ResumeLayout(false);
             this.tabPagePTW.PerformLayout();
@@ -809,7 +809,7 @@ namespace SOLVIZA_GUI
         private System.Windows.Forms.DataGridView dtgElevationZones;
         private System.Windows.Forms.DataGridView dtgEVUs;
         private System.Windows.Forms.DataGridView dtgLake;
-        private System.Windows.Forms.TabPage tabPagePrecipitationAndTemperatureAverage;
+        private System.Windows.Forms.TabPage tabPageEvaporationAndTemperatureAverage;
         private System.Windows.Forms.DataGridView dtgTemperatureAverage;
         private System.Windows.Forms.DataGridView dtgEvaporationAverage;
         private System.Windows.Forms.ToolTip toolTip1;
@@ -831,7 +831,7 @@ namespace SOLVIZA_GUI
         private System.Windows.Forms.Button btnRemoveVegetationZone;
         private System.Windows.Forms.Button btnAddVegetationZone;
         private System.Windows.Forms.GroupBox groupBoxTemperatureAverage;
-        private System.Windows.Forms.GroupBox groupBoxPrecipitationAverage;
+        private System.Windows.Forms.GroupBox groupBoxEvaporationAverage;
         private System.Windows.Forms.Button btnOpenFileOfPTW;
         private System.Windows.Forms.GroupBox groupBoxPTW;
         private System.Windows.Forms.DataGridView dtgPTW;

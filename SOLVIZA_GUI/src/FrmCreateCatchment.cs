@@ -120,7 +120,7 @@ namespace SOLVIZA_GUI
             SetToolTipOnDataGridViews(dgv, Builder.toolTipContents.EVUsContent, e);
         }
 
-        private void dtgPrecipitationAverage_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
+        private void dtgEvaporationAverage_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView dgv = (DataGridView)sender;
             SetToolTipOnDataGridViews(dgv, Builder.toolTipContents.EvaporationAverageContent, e);
@@ -911,7 +911,7 @@ namespace SOLVIZA_GUI
             MessageBox.Show(Builder.dataErrorMessage);
         }
 
-        private void dtgPrecipitationAverage_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        private void dtgEvaporationAverage_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             MessageBox.Show(Builder.dataErrorMessage);
         }
@@ -964,7 +964,7 @@ namespace SOLVIZA_GUI
                     string s;
 
                     List<double> values = new List<double>();
-                    bool values_ok = false;
+                    bool valueOutOfRange = false;
                     // The allowed range comes from app settings. A missing key converts to 0, which
                     // limits the range to 0.
                     double min_value = Convert.ToDouble(ConfigurationManager.AppSettings["evgEvapMin"]);
@@ -984,14 +984,14 @@ namespace SOLVIZA_GUI
                             // This flag is set when a value is out of range. It stops the loop, and
                             // the month values are then not written, so the list keeps its previous
                             // contents.
-                            values_ok = true;
+                            valueOutOfRange = true;
                             reader.Close();
                             MessageBox.Show("Aylık ortalama buharlaşma değerleri" + " " + min_value.ToString() + "[mm]" + " ile" + " " + max_value.ToString() + "[mm]" + " " +
                                 "arasında olmalıdır." + Environment.NewLine + "Lütfen yüklemeye çalıştığınız dosyadaki değerleri gözden geçiriniz.");
                             break;
                         }
                     }
-                    if (!values_ok)
+                    if (!valueOutOfRange)
                     {
                         // The values are written in file order into months by list index; the loop
                         // assumes values holds at least as many entries as the list.
@@ -1042,7 +1042,7 @@ namespace SOLVIZA_GUI
                     string s;
                 
                     List<double> values = new List<double>();
-                    bool values_ok = false;
+                    bool valueOutOfRange = false;
                     // The temperature range is read from app settings in the same way as the
                     // evaporation range.
                     double min_value = Convert.ToDouble(ConfigurationManager.AppSettings["evgTempMin"]);
@@ -1061,14 +1061,14 @@ namespace SOLVIZA_GUI
                         {
                             // An out-of-range temperature stops the read and leaves the existing
                             // monthly temperatures unchanged.
-                            values_ok = true;
+                            valueOutOfRange = true;
                             reader.Close();
                             MessageBox.Show("Aylık ortalama sıcaklık değerleri" + " " + min_value.ToString() + "[C°]" + " ile" + " " + max_value.ToString() + "[C°]" + " " +
                                 "arasında olmalıdır." + Environment.NewLine + "Lütfen yüklemeye çalıştığınız dosyadaki değerleri gözden geçiriniz.");
                             break;
                         }
                     }
-                    if (!values_ok)
+                    if (!valueOutOfRange)
                     {
                         // The monthly temperatures are written by index from the values read from the
                         // file.

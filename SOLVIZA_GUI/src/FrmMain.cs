@@ -102,7 +102,7 @@ namespace SOLVIZA_GUI
 
         private void menuItemAverageEvaporationAndTemperature_Click(object sender, EventArgs e)
         {
-            Builder.ShowAveragePrecipitationAndTemperature();
+            Builder.ShowAverageEvaporationAndTemperature();
         }
 
         private void menuItemPTW_Click(object sender, EventArgs e)

@@ -789,8 +789,8 @@ namespace SOLVIZA_GUI
                 catch (Exception ex)
                 {
                     isErrorOfRun = true;
-                    bool isDevelopperError;
-                    Invoke((MethodInvoker)delegate { Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmRun.cs - bwRunProject_DoWork", out isDevelopperError, this); });
+                    bool error;
+                    Invoke((MethodInvoker)delegate { Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmRun.cs - bwRunProject_DoWork", out error, this); });
                 }
             }
             else

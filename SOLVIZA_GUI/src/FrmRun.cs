@@ -131,9 +131,9 @@ namespace SOLVIZA_GUI
             catch (Exception ex)
             {
                 Builder.isProjectRun = false;
-                bool isDebug;
+                bool error;
                 // Called from the worker thread with this form as owner.
-                Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmRun.cs - bwRunProject_DoWork", out isDebug, this);
+                Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmRun.cs - bwRunProject_DoWork", out error, this);
             }
 
         }

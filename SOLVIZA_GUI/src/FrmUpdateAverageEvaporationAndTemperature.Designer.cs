@@ -23,14 +23,14 @@ namespace SOLVIZA_GUI
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmUpdateAverageEvaporationAndTemperature));
             this.groupBoxTemperatureAverage = new System.Windows.Forms.GroupBox();
             this.dtgTemperatureAverage = new System.Windows.Forms.DataGridView();
-            this.groupBoxPrecipitationAverage = new System.Windows.Forms.GroupBox();
+            this.groupBoxEvaporationAverage = new System.Windows.Forms.GroupBox();
             this.dtgEvaporationAverage = new System.Windows.Forms.DataGridView();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.infoImage = new System.Windows.Forms.PictureBox();
             this.btnClose = new System.Windows.Forms.Button();
             this.groupBoxTemperatureAverage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dtgTemperatureAverage)).BeginInit();
-            this.groupBoxPrecipitationAverage.SuspendLayout();
+            this.groupBoxEvaporationAverage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dtgEvaporationAverage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.infoImage)).BeginInit();
             this.SuspendLayout();
@@ -74,16 +74,16 @@ namespace SOLVIZA_GUI
             this.dtgTemperatureAverage.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgTemperatureAverage_CellMouseEnter);
             this.dtgTemperatureAverage.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dtgTemperatureAverage_DataError);
             // 
-            // groupBoxPrecipitationAverage
+            // groupBoxEvaporationAverage
             // 
-            this.groupBoxPrecipitationAverage.AutoSize = true;
-            this.groupBoxPrecipitationAverage.Controls.Add(this.dtgEvaporationAverage);
-            this.groupBoxPrecipitationAverage.Location = new System.Drawing.Point(12, 12);
-            this.groupBoxPrecipitationAverage.Name = "groupBoxPrecipitationAverage";
-            this.groupBoxPrecipitationAverage.Size = new System.Drawing.Size(260, 357);
-            this.groupBoxPrecipitationAverage.TabIndex = 8;
-            this.groupBoxPrecipitationAverage.TabStop = false;
-            this.groupBoxPrecipitationAverage.Text = "Aylık Ortalama Buharlaşma Değerleri";
+            this.groupBoxEvaporationAverage.AutoSize = true;
+            this.groupBoxEvaporationAverage.Controls.Add(this.dtgEvaporationAverage);
+            this.groupBoxEvaporationAverage.Location = new System.Drawing.Point(12, 12);
+            this.groupBoxEvaporationAverage.Name = "groupBoxEvaporationAverage";
+            this.groupBoxEvaporationAverage.Size = new System.Drawing.Size(260, 357);
+            this.groupBoxEvaporationAverage.TabIndex = 8;
+            this.groupBoxEvaporationAverage.TabStop = false;
+            this.groupBoxEvaporationAverage.Text = "Aylık Ortalama Buharlaşma Değerleri";
             // 
             // dtgEvaporationAverage
             // 
@@ -111,7 +111,7 @@ namespace SOLVIZA_GUI
             this.dtgEvaporationAverage.Size = new System.Drawing.Size(222, 306);
             this.dtgEvaporationAverage.TabIndex = 0;
             this.dtgEvaporationAverage.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dtgEvaporationAverage_CellMouseEnter);
-            this.dtgEvaporationAverage.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dtgPrecipitationAverage_DataError);
+            this.dtgEvaporationAverage.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dtgEvaporationAverage_DataError);
             // 
             // infoImage
             // 
@@ -143,19 +143,19 @@ namespace SOLVIZA_GUI
             this.Controls.Add(this.infoImage);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.groupBoxTemperatureAverage);
-            this.Controls.Add(this.groupBoxPrecipitationAverage);
+            this.Controls.Add(this.groupBoxEvaporationAverage);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.Name = "FrmUpdateAverageEvaporationAndTemperature";
             this.Text = "Aylık Ortalama Buharlaşma ve Sıcaklık Değerleri";
-            this.Controls.SetChildIndex(this.groupBoxPrecipitationAverage, 0);
+            this.Controls.SetChildIndex(this.groupBoxEvaporationAverage, 0);
             this.Controls.SetChildIndex(this.groupBoxTemperatureAverage, 0);
             this.Controls.SetChildIndex(this.btnClose, 0);
             this.Controls.SetChildIndex(this.infoImage, 0);
             this.groupBoxTemperatureAverage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dtgTemperatureAverage)).EndInit();
-            this.groupBoxPrecipitationAverage.ResumeLayout(false);
+            this.groupBoxEvaporationAverage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dtgEvaporationAverage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.infoImage)).EndInit();
             this.ResumeLayout(false);
@@ -167,7 +167,7 @@ namespace SOLVIZA_GUI
 
         private System.Windows.Forms.GroupBox groupBoxTemperatureAverage;
         private System.Windows.Forms.DataGridView dtgTemperatureAverage;
-        private System.Windows.Forms.GroupBox groupBoxPrecipitationAverage;
+        private System.Windows.Forms.GroupBox groupBoxEvaporationAverage;
         private System.Windows.Forms.DataGridView dtgEvaporationAverage;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.PictureBox infoImage;

@@ -46,17 +46,16 @@ namespace SOLVIZA_GUI
 
         private void SetDatagriViewColums()
         {
-            SetPrecipitationAverageDataGridViewColumns();
+            SetEvaporationAverageDataGridViewColumns();
             SetTemperatureAverageDataGridViewColumns();
 
         }
 
         /// <summary>
-        /// Works on the evaporation grid despite its name. Removal throws if the columns are
-        /// already gone, for example on a second FillDtg call, and the rest of the try block is
-        /// then skipped.
+        /// Removal throws if the columns are already gone, for example on a second FillDtg call,
+        /// and the rest of the try block is then skipped.
         /// </summary>
-        private void SetPrecipitationAverageDataGridViewColumns()
+        private void SetEvaporationAverageDataGridViewColumns()
         {
             try
             {
@@ -69,8 +68,8 @@ namespace SOLVIZA_GUI
             }
             catch (Exception ex)
             {
-                bool isDebug;
-                Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmUpdateAverageEvaporationAndTemperature.cs - SetPrecipitationAverageDataGridViewColumns", out isDebug, this);
+                bool error;
+                Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmUpdateAverageEvaporationAndTemperature.cs - SetEvaporationAverageDataGridViewColumns", out error, this);
             }
             // Runs whether the column setup succeeded or not.
             SetRowColors(dtgEvaporationAverage);
@@ -98,8 +97,8 @@ namespace SOLVIZA_GUI
             }
             catch (Exception ex)
             {
-               bool isDebug;
-               Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmUpdateAverageEvaporationAndTemperature.cs - SetTemperatureAverageDataGridViewColumns", out isDebug, this);
+               bool error;
+               Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmUpdateAverageEvaporationAndTemperature.cs - SetTemperatureAverageDataGridViewColumns", out error, this);
             }
             SetRowColors(dtgTemperatureAverage);
             dtgTemperatureAverage.Columns[0].ReadOnly = true;
@@ -154,7 +153,7 @@ namespace SOLVIZA_GUI
         /// Handles DataError for the evaporation grid. Showing a message marks the event handled,
         /// so the grid does not raise its default error dialog.
         /// </summary>
-        private void dtgPrecipitationAverage_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        private void dtgEvaporationAverage_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             MessageBox.Show(Builder.dataErrorMessage);
         }

@@ -248,8 +248,8 @@ namespace SOLVIZA_GUI
             }
             catch (Exception exception)
             {
-                bool continueToApplication;
-                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateCatchmentParameters.cs - SetCathcmentInitialParametersDataGridViewColumns", out continueToApplication, this);
+                bool error;
+                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateCatchmentParameters.cs - SetCathcmentInitialParametersDataGridViewColumns", out error, this);
             }
         }
 
@@ -267,8 +267,8 @@ namespace SOLVIZA_GUI
             }
             catch (Exception exception)
             {
-                bool continueToApplication;
-                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateCatchmentParameters.cs - SetCathcmentParametersDataGridViewColumns", out continueToApplication, this);
+                bool error;
+                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateCatchmentParameters.cs - SetCathcmentParametersDataGridViewColumns", out error, this);
             }
         }
 

@@ -118,15 +118,15 @@ namespace SOLVIZA_GUI
 
         #endregion dtgEVUs CellEvents
 
-        #region dtgPrecipitationAverage CellEvents
+        #region dtgEvaporationAverage CellEvents
 
-        private void dtgPrecipitationAverage_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
+        private void dtgEvaporationAverage_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView dataGrid = (DataGridView)sender;
             SetToolTipOnDataGridViews(dataGrid, Builder.toolTipContents.EvaporationAverageContent, e);
         }
 
-        #endregion dtgPrecipitationAverage CellEvents
+        #endregion dtgEvaporationAverage CellEvents
 
         #region dtgTemperatureAverage CellEvents
 
@@ -254,8 +254,8 @@ namespace SOLVIZA_GUI
             }
             catch (Exception exception)
             {
-                bool isQuit;
-                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateEVUS.cs - SetLakeDataGridViewColumns", out isQuit, this);
+                bool error;
+                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateEVUS.cs - SetLakeDataGridViewColumns", out error, this);
             }
         }
 
@@ -271,8 +271,8 @@ namespace SOLVIZA_GUI
             }
             catch (Exception exception)
             {
-                bool isQuit;
-                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateEVUS.cs - SetVegetationZoneDataGridViewColumns", out isQuit, this);
+                bool error;
+                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateEVUS.cs - SetVegetationZoneDataGridViewColumns", out error, this);
             }
             // This runs outside the try, so rows are still striped and the first column is still
             // locked even if a rename failed.
@@ -296,8 +296,8 @@ namespace SOLVIZA_GUI
             }
             catch (Exception exception)
             {
-                bool isQuit;
-                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateEVUS.cs - SetElevationZoneDataGridViewColumns", out isQuit, this);
+                bool error;
+                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateEVUS.cs - SetElevationZoneDataGridViewColumns", out error, this);
             }
             SetRowColors(dtgElevationZones);
             dtgElevationZones.Columns[0].ReadOnly = true;
@@ -317,8 +317,8 @@ namespace SOLVIZA_GUI
             }
             catch (Exception exception)
             {
-                bool isQuit;
-                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateEVUS.cs - SetEVUSDataGridViewColumns", out isQuit, this);
+                bool error;
+                Builder.ShowErrorMessage(exception, "Bilinmeyen bir hata oluştu.", "FrmUpdateEVUS.cs - SetEVUSDataGridViewColumns", out error, this);
             }
             SetRowColors(dtgEVUs);
             dtgEVUs.Columns[0].ReadOnly = true;

@@ -81,8 +81,8 @@ namespace SOLVIZA_GUI
             }
             catch (Exception ex)
             {
-                bool flag;
-                Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmUpdatePTW.cs - SetPTWDataGridViewColumns", out flag, this);
+                bool error;
+                Builder.ShowErrorMessage(ex, "Bilinmeyen bir hata oluştu.", "FrmUpdatePTW.cs - SetPTWDataGridViewColumns", out error, this);
             }
 
             // Runs even when the column setup failed, so alternate rows are still shaded.
@@ -198,55 +198,55 @@ namespace SOLVIZA_GUI
             List<PTW> readPTWList = new List<PTW>();
 
             // The file is read fully once only to size the progress bar.
-            int readLenghtAll = File.ReadAllLines(ptwFilePath).Length;
+            int totalRows = File.ReadAllLines(ptwFilePath).Length;
             // Starts at 2 because the header line is skipped; the last data line reaches the line
             // count exactly, e.g. 366 lines give values 2 to 366.
             int countForProgressBar = 2;
             progressBar1.Minimum = 2;
-            progressBar1.Maximum = readLenghtAll;
+            progressBar1.Maximum = totalRows;
 
             StreamReader streamReader = new StreamReader(ptwFilePath);
             // The date format is picked from the first data row and then used for every later row.
             int dateTimeType = 0; //0- type is not defined, 1- type is read by Convert.ToDateTime 2- type is "yyyyMMdd"
 
             string row = streamReader.ReadLine(); //Discard the first line
-            DateTime dateMax = new DateTime();
+            DateTime date = new DateTime();
             while ((row = streamReader.ReadLine()) != null)
             {
                 progressBar1.Value = countForProgressBar++;
-                string[] rows = row.Split('\t');
+                string[] fields = row.Split('\t');
                 try
                 {
-                    string dateString = rows[0];
+                    string dateString = fields[0];
                     if (dateTimeType == 1)
-                        dateMax = Convert.ToDateTime(dateString);
+                        date = Convert.ToDateTime(dateString);
                     else if (dateTimeType == 2)
-                        dateMax = DateTime.ParseExact(dateString, "yyyyMMdd", new CultureInfo("tr-TR"));
+                        date = DateTime.ParseExact(dateString, "yyyyMMdd", new CultureInfo("tr-TR"));
                     else
                     {
                         // An eight-digit date such as 20120131 is taken as year, month, day;
                         // anything else falls back to the current culture's date parsing.
-                        if (DateTime.TryParseExact(dateString, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out dateMax))
+                        if (DateTime.TryParseExact(dateString, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
                         {
-                            dateMax = DateTime.ParseExact(dateString, "yyyyMMdd", new CultureInfo("tr-TR"));
+                            date = DateTime.ParseExact(dateString, "yyyyMMdd", new CultureInfo("tr-TR"));
                             dateTimeType = 2;
                         }
                         else
                         {
-                            dateMax = Convert.ToDateTime(dateString);
+                            date = Convert.ToDateTime(dateString);
                             dateTimeType = 1;
                         }
                     }
                     // Numbers are parsed with the current culture, so the decimal separator must
                     // match the machine settings.
-                    double yagis = Math.Round(Convert.ToDouble(rows[1]), 2);
-                    double sicaklik = Math.Round(Convert.ToDouble(rows[2]), 2);
-                    double akim = Math.Round(Convert.ToDouble(rows[3]), 2);
+                    double yagis = Math.Round(Convert.ToDouble(fields[1]), 2);
+                    double sicaklik = Math.Round(Convert.ToDouble(fields[2]), 2);
+                    double akim = Math.Round(Convert.ToDouble(fields[3]), 2);
 
                     // Observed and simulated values start equal; the -99 fills the value between
                     // temperature and flow.
-                    PTW existingPTW = new PTW(dateMax, yagis, yagis, sicaklik, sicaklik, -99, akim);
-                    readPTWList.Add(existingPTW);
+                    PTW readPTW = new PTW(date, yagis, yagis, sicaklik, sicaklik, -99, akim);
+                    readPTWList.Add(readPTW);
                 }
                 catch (Exception)
                 {

@@ -53,7 +53,7 @@ namespace SOLVIZA_GUI
 			SetToolTipOfDtgVegetationZones();
 			SetToolTipOfDtgElevationZones();
 			SetToolTipOfDtgEVUS();
-			SetToolTipOfDtgPrecipitationAverageContent();
+			SetToolTipOfDtgEvaporationAverageContent();
 			SetToolTipOfDtgTemperatureAverageContent();
 			SetToolTipOfDtgPTW();
 			SetToolTipOfInfoButtonsOfUpdateContent();
@@ -71,11 +71,7 @@ namespace SOLVIZA_GUI
 			TemperatureAverageContent.Add("Aylık Sıcaklık Ortalaması");
 		}
 
-		/// <summary>
-		/// Despite the name, this fills EvaporationAverageContent with the monthly evaporation
-		/// texts.
-		/// </summary>
-		private void SetToolTipOfDtgPrecipitationAverageContent()
+		private void SetToolTipOfDtgEvaporationAverageContent()
 		{
 			EvaporationAverageContent.Add("Ay Numaraları");
 			EvaporationAverageContent.Add("Aylık Buharlaşma Ortalaması");

@@ -248,21 +248,21 @@ namespace SOLVIZA.Entities
         }
         private void CalculateErrorParameters()
         {
-            var lstCompare = new List<double>();
-            var lstCompare2 = new List<double>();
-            var lstCompare3 = new List<double>();
+            var observedFlows = new List<double>();
+            var simulatedFlows = new List<double>();
+            var observedPrecipitations = new List<double>();
 
             // Statistics cover only dates inside the simulation window. The three lists stay
             // aligned element by element because each PTW adds one value to each list.
-            var temp = PTWList.Where(x => x.Date >= Simulation.CatchmentStartDate && x.Date <= Simulation.CatchmentFinishDate).ToList();
+            var ptwsInRun = PTWList.Where(x => x.Date >= Simulation.CatchmentStartDate && x.Date <= Simulation.CatchmentFinishDate).ToList();
 
-            foreach (PTW ptw in temp)
+            foreach (PTW ptw in ptwsInRun)
             {
-                lstCompare.Add(ptw.WaterFlowObserved);
-                lstCompare2.Add(ptw.WaterFlowSimulated);
-                lstCompare3.Add(ptw.PrecipitationObserved);
+                observedFlows.Add(ptw.WaterFlowObserved);
+                simulatedFlows.Add(ptw.WaterFlowSimulated);
+                observedPrecipitations.Add(ptw.PrecipitationObserved);
             }
-            ErrorParameters = new ErrorParameters(lstCompare, lstCompare2, lstCompare3);
+            ErrorParameters = new ErrorParameters(observedFlows, simulatedFlows, observedPrecipitations);
         }
         private void SetStartAndFinishDateNumbers()
         {
@@ -276,11 +276,11 @@ namespace SOLVIZA.Entities
         private void AddTMeanToDataPoints()
         {
             Helpers.GlobalModule.gCalendar = new GregorianCalendar();
-            var halfways = TemperatureAverageList.Count();
+            var monthCount = TemperatureAverageList.Count();
             IEnumerator enumerator = PTWList.GetEnumerator();
             // Interpolation needs one average per calendar month and indexes by month-1. With any
             // count other than 12, TemperatureMean is left unchanged.
-            if (halfways == 12)
+            if (monthCount == 12)
             {
                 while (enumerator.MoveNext())
                 {
@@ -327,11 +327,11 @@ namespace SOLVIZA.Entities
         private void AddEvapToDataPoints()
         {
             Helpers.GlobalModule.gCalendar = new GregorianCalendar();
-            var halfways = EvaporationAverageList.Count();
+            var monthCount = EvaporationAverageList.Count();
             IEnumerator enumerator = PTWList.GetEnumerator();
             // Same rule as for temperature: without exactly 12 monthly evaporation averages,
             // UncorrectedPET is not set.
-            if (halfways == 12)
+            if (monthCount == 12)
             {
                 while (enumerator.MoveNext())
                 {
