@@ -381,11 +381,9 @@ namespace SOLVIZA_GUI
 
             catchment.RunProject();
 
-            Double hh;
             foreach (double h in catchment.MaxbasWeight)
             {
-                hh = h;
-                Console.WriteLine(hh.ToString());
+                Console.WriteLine(h.ToString());
             }
 
             catchment.CalculateError();

@@ -39,14 +39,12 @@ namespace SOLVIZA_GUI
             chartWaterFlow.Series[1].YValueType = ChartValueType.Double;
 
             // Adding points in chart
-            PTW item;
             foreach (var ptw in tempPTWList)
             {
-                item = ptw;
                 // X values are OLE Automation dates so the DateTime axis and Builder.dateFormat
                 // labels read them as dates; both series share the same X for each day.
-                chartWaterFlow.Series["WaterFlowSimulation"].Points.AddXY(item.Date.ToOADate(), item.WaterFlowSimulated);
-                chartWaterFlow.Series["WaterFlowObserved"].Points.AddXY(item.Date.ToOADate(), item.WaterFlowObserved);
+                chartWaterFlow.Series["WaterFlowSimulation"].Points.AddXY(ptw.Date.ToOADate(), ptw.WaterFlowSimulated);
+                chartWaterFlow.Series["WaterFlowObserved"].Points.AddXY(ptw.Date.ToOADate(), ptw.WaterFlowObserved);
             }
             // Setting x date format
             chartWaterFlow.ChartAreas[0].AxisX.LabelStyle.Format = Builder.dateFormat;
@@ -57,13 +55,10 @@ namespace SOLVIZA_GUI
             chartSnow.Series[0].XValueType = ChartValueType.DateTime;
             chartSnow.Series[0].YValueType = ChartValueType.Double;
 
-            // Counts the whole PTW list, not the filtered range, and nothing below reads it.
-            int rangeOfsimulation = catchment.PTWList.Count;
             foreach (var ptw in tempPTWList)
             {
-                item = ptw;
                 // Assumes every PTW in range has CalculatedDatas set; a null there throws here.
-                chartSnow.Series["SnowPack"].Points.AddXY(item.Date.ToOADate(), item.CalculatedDatas.SnowPack);
+                chartSnow.Series["SnowPack"].Points.AddXY(ptw.Date.ToOADate(), ptw.CalculatedDatas.SnowPack);
             }
 
             // Setting x date format

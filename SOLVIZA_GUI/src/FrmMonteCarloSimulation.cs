@@ -148,33 +148,22 @@ namespace SOLVIZA_GUI
                 // NextDouble is in [0, 1), so each value falls in [min, max). For example, min
                 // 0.1, max 0.5 and a draw of 0.25 give 0.1 + 0.25 * 0.4 = 0.2. When min equals
                 // max, the value is always min.
-                double doubleValue = r.NextDouble() * (tempLimits.CetMax - tempLimits.CetMin) + tempLimits.CetMin;
-                tempCatchment.CatchmentParameters.Cet = doubleValue;
-                doubleValue = r.NextDouble() * (tempLimits.K0Max - tempLimits.K0Min) + tempLimits.K0Min;
-                tempCatchment.CatchmentParameters.K0 = doubleValue;
-                doubleValue = r.NextDouble() * (tempLimits.K1Max - tempLimits.K1Min) + tempLimits.K1Min;
-                tempCatchment.CatchmentParameters.K1 = doubleValue;
-                doubleValue = r.NextDouble() * (tempLimits.K2Max - tempLimits.K2Min) + tempLimits.K2Min;
-                tempCatchment.CatchmentParameters.K2 = doubleValue;
-                doubleValue = r.NextDouble() * (tempLimits.UZLMax - tempLimits.UZLMin) + tempLimits.UZLMin;
-                tempCatchment.CatchmentParameters.UZL = doubleValue;
-                doubleValue = r.NextDouble() * (tempLimits.PERCMax - tempLimits.PERCMin) + tempLimits.PERCMin;
-                tempCatchment.CatchmentParameters.PERC = doubleValue;
+                tempCatchment.CatchmentParameters.Cet = r.NextDouble() * (tempLimits.CetMax - tempLimits.CetMin) + tempLimits.CetMin;
+                tempCatchment.CatchmentParameters.K0 = r.NextDouble() * (tempLimits.K0Max - tempLimits.K0Min) + tempLimits.K0Min;
+                tempCatchment.CatchmentParameters.K1 = r.NextDouble() * (tempLimits.K1Max - tempLimits.K1Min) + tempLimits.K1Min;
+                tempCatchment.CatchmentParameters.K2 = r.NextDouble() * (tempLimits.K2Max - tempLimits.K2Min) + tempLimits.K2Min;
+                tempCatchment.CatchmentParameters.UZL = r.NextDouble() * (tempLimits.UZLMax - tempLimits.UZLMin) + tempLimits.UZLMin;
+                tempCatchment.CatchmentParameters.PERC = r.NextDouble() * (tempLimits.PERCMax - tempLimits.PERCMin) + tempLimits.PERCMin;
 
                 // Each vegetation zone gets its own draws, so the zones in one run usually get
                 // different values within the same limits.
                 foreach (VegetationZone vz in tempCatchment.VegetationZoneList)
                 {
-                    doubleValue = r.NextDouble() * (tempLimits.TTMax - tempLimits.TTMin) + tempLimits.TTMin;
-                    vz.TT = doubleValue;
-                    doubleValue = r.NextDouble() * (tempLimits.CFMAXMax - tempLimits.CFMAXMin) + tempLimits.CFMAXMin;
-                    vz.CFMAX = doubleValue;
-                    doubleValue = r.NextDouble() * (tempLimits.FCMax - tempLimits.FCMin) + tempLimits.FCMin;
-                    vz.FC = doubleValue;
-                    doubleValue = r.NextDouble() * (tempLimits.LPMax - tempLimits.LPMin) + tempLimits.LPMin;
-                    vz.LP = doubleValue;
-                    doubleValue = r.NextDouble() * (tempLimits.BETAMax - tempLimits.BETAMin) + tempLimits.BETAMin;
-                    vz.BETA = doubleValue;
+                    vz.TT = r.NextDouble() * (tempLimits.TTMax - tempLimits.TTMin) + tempLimits.TTMin;
+                    vz.CFMAX = r.NextDouble() * (tempLimits.CFMAXMax - tempLimits.CFMAXMin) + tempLimits.CFMAXMin;
+                    vz.FC = r.NextDouble() * (tempLimits.FCMax - tempLimits.FCMin) + tempLimits.FCMin;
+                    vz.LP = r.NextDouble() * (tempLimits.LPMax - tempLimits.LPMin) + tempLimits.LPMin;
+                    vz.BETA = r.NextDouble() * (tempLimits.BETAMax - tempLimits.BETAMin) + tempLimits.BETAMin;
                 }
 
                 Builder.RunProject(tempCatchment);
@@ -850,7 +839,7 @@ namespace SOLVIZA_GUI
         }
         private void bwRunMonteCarloSimulation_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            prgBarMonteCarlo.Value = Convert.ToInt32(e.ProgressPercentage);
+            prgBarMonteCarlo.Value = e.ProgressPercentage;
         }
         #endregion
 

@@ -154,7 +154,7 @@ namespace SOLVIZA_GUI
                 // Each pass adds one row and fills it by index, so dtgRow matches the new row only
                 // while the grid starts empty and users cannot add rows (AllowUserToAddRows is
                 // false).
-                dtgCalculatedDatas.Rows.Add(new DataGridViewRowCollection(dtgCalculatedDatas));
+                dtgCalculatedDatas.Rows.Add();
                 // SetValues assigns in column order, so this argument list must follow the twelve
                 // columns declared above; reordering either side shifts values into the wrong
                 // headers.

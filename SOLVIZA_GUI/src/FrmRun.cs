@@ -94,20 +94,17 @@ namespace SOLVIZA_GUI
 
         private void btnShowResults_MouseEnter(object sender, EventArgs e)
         {
-            Button _button = (Button)sender;
-            toolTip1.SetToolTip(_button, "Sonuçlar ekranını açar");
+            toolTip1.SetToolTip((Button)sender, "Sonuçlar ekranını açar");
         }
 
         private void btnDrawChart_MouseEnter(object sender, EventArgs e)
         {
-            Button _button = (Button)sender;
-            toolTip1.SetToolTip(_button, "Grafiksel sonuçlar ekranını açar");
+            toolTip1.SetToolTip((Button)sender, "Grafiksel sonuçlar ekranını açar");
         }
 
         private void btnErrorParameters_MouseEnter(object sender, EventArgs e)
         {
-            Button _button = (Button)sender;
-            toolTip1.SetToolTip(_button, "Hata sonuçları ekranını açar");
+            toolTip1.SetToolTip((Button)sender, "Hata sonuçları ekranını açar");
         }
 
         /// <summary>

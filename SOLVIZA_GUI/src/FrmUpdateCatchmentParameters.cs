@@ -2,7 +2,6 @@ namespace SOLVIZA_GUI
 {
     using SOLVIZA.Entities;
     using System;
-    using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
@@ -112,7 +111,7 @@ namespace SOLVIZA_GUI
             this.groupBoxCatchmentParameters.Controls.Add(this.dtgCatchmentParameters);
             this.groupBoxCatchmentParameters.Location = new Point(12, 12);
             this.groupBoxCatchmentParameters.Name = "groupBoxCatchmentParameters";
-            this.groupBoxCatchmentParameters.Size = new Size(0x180, 100);
+            this.groupBoxCatchmentParameters.Size = new Size(384, 100);
             this.groupBoxCatchmentParameters.TabIndex = 8;
             this.groupBoxCatchmentParameters.TabStop = false;
             this.groupBoxCatchmentParameters.Text = "Havza Parametreleri";
@@ -137,27 +136,27 @@ namespace SOLVIZA_GUI
             style2.SelectionForeColor = SystemColors.HighlightText;
             style2.WrapMode = DataGridViewTriState.False;
             this.dtgCatchmentParameters.DefaultCellStyle = style2;
-            this.dtgCatchmentParameters.Location = new Point(0x13, 0x13);
+            this.dtgCatchmentParameters.Location = new Point(19, 19);
             this.dtgCatchmentParameters.Name = "dtgCatchmentParameters";
             this.dtgCatchmentParameters.RowHeadersVisible = false;
             this.dtgCatchmentParameters.ShowCellToolTips = false;
-            this.dtgCatchmentParameters.Size = new Size(0x125, 0x35);
+            this.dtgCatchmentParameters.Size = new Size(293, 53);
             this.dtgCatchmentParameters.TabIndex = 1;
             this.dtgCatchmentParameters.CellMouseEnter += new DataGridViewCellEventHandler(this.dtgCatchmentParameters_CellMouseEnter);
             this.dtgCatchmentParameters.DataError += new DataGridViewDataErrorEventHandler(this.dtgCatchmentParameters_DataError);
             this.groupBoxCatchmentInitialParameters.AutoSize = true;
             this.groupBoxCatchmentInitialParameters.Controls.Add(this.label1);
             this.groupBoxCatchmentInitialParameters.Controls.Add(this.dtgCatchmentInitialParameters);
-            this.groupBoxCatchmentInitialParameters.Location = new Point(12, 0x86);
+            this.groupBoxCatchmentInitialParameters.Location = new Point(12, 134);
             this.groupBoxCatchmentInitialParameters.Name = "groupBoxCatchmentInitialParameters";
-            this.groupBoxCatchmentInitialParameters.Size = new Size(0x180, 0x7b);
+            this.groupBoxCatchmentInitialParameters.Size = new Size(384, 123);
             this.groupBoxCatchmentInitialParameters.TabIndex = 9;
             this.groupBoxCatchmentInitialParameters.TabStop = false;
             this.groupBoxCatchmentInitialParameters.Text = "Havza Başlangıç Değerleri";
             this.label1.AutoSize = true;
-            this.label1.Location = new Point(0x10, 0x5e);
+            this.label1.Location = new Point(16, 94);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x10d, 13);
+            this.label1.Size = new Size(269, 13);
             this.label1.TabIndex = 3;
             this.label1.Text = "*Başlangıç değerleri bilinmiyorsa \"0\" olarak bırakılmalıdır.";
             this.dtgCatchmentInitialParameters.AllowUserToAddRows = false;
@@ -181,33 +180,33 @@ namespace SOLVIZA_GUI
             style4.SelectionForeColor = SystemColors.HighlightText;
             style4.WrapMode = DataGridViewTriState.False;
             this.dtgCatchmentInitialParameters.DefaultCellStyle = style4;
-            this.dtgCatchmentInitialParameters.Location = new Point(0x13, 0x13);
+            this.dtgCatchmentInitialParameters.Location = new Point(19, 19);
             this.dtgCatchmentInitialParameters.Name = "dtgCatchmentInitialParameters";
             this.dtgCatchmentInitialParameters.RowHeadersVisible = false;
             this.dtgCatchmentInitialParameters.ShowCellToolTips = false;
-            this.dtgCatchmentInitialParameters.Size = new Size(0x125, 0x34);
+            this.dtgCatchmentInitialParameters.Size = new Size(293, 52);
             this.dtgCatchmentInitialParameters.TabIndex = 2;
             this.dtgCatchmentInitialParameters.CellMouseEnter += new DataGridViewCellEventHandler(this.dtgCatchmentInitialParameters_CellMouseEnter);
             this.dtgCatchmentInitialParameters.DataError += new DataGridViewDataErrorEventHandler(this.dtgCatchmentInitialParameters_DataError);
-            this.btnClose.Location = new Point(0x255, 0xea);
+            this.btnClose.Location = new Point(597, 234);
             this.btnClose.Name = "btnClose";
-            this.btnClose.Size = new Size(0x56, 0x17);
+            this.btnClose.Size = new Size(86, 23);
             this.btnClose.TabIndex = 13;
             this.btnClose.Text = "Kapat";
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.btnClose.MouseEnter += new EventHandler(this.btnClose_MouseEnter);
             this.infoImage.Image = SOLVIZA_GUI.Properties.Resources.info_16x16;
-            this.infoImage.Location = new Point(0x23f, 0xf1);
+            this.infoImage.Location = new Point(575, 241);
             this.infoImage.Name = "infoImage";
-            this.infoImage.Size = new Size(0x10, 0x10);
+            this.infoImage.Size = new Size(16, 16);
             this.infoImage.SizeMode = PictureBoxSizeMode.AutoSize;
             this.infoImage.TabIndex = 14;
             this.infoImage.TabStop = false;
             this.infoImage.MouseEnter += new EventHandler(this.infoImage_MouseEnter);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2b7, 0x123);
+            base.ClientSize = new Size(695, 291);
             base.Controls.Add(this.infoImage);
             base.Controls.Add(this.btnClose);
             base.Controls.Add(this.groupBoxCatchmentInitialParameters);
@@ -286,7 +285,7 @@ namespace SOLVIZA_GUI
 
         private void SetRowColors(DataGridView datagridview)
         {
-            foreach (DataGridViewRow row in (IEnumerable) datagridview.Rows)
+            foreach (DataGridViewRow row in datagridview.Rows)
             {
                 // Odd-indexed rows (1, 3, …) get the grey background, which gives alternating row
                 // bands starting from the second row.

@@ -263,8 +263,7 @@ namespace SOLVIZA_GUI
             // must not be modified while it is being iterated.
             foreach (PTW p in Builder.currentCatchment.PTWList)
             {
-                PTW tempPTW = p;
-                Builder.iSession.Delete(tempPTW);
+                Builder.iSession.Delete(p);
             }
             Builder.currentCatchment.PTWList.Clear();
             foreach (PTW p in readPTWList)

@@ -314,8 +314,8 @@ namespace SOLVIZA.Entities
                     }
                     start = Helpers.GlobalModule.gCalendar.ToDateTime(startYear, startMonth, startDay, 0, 0, 0, 0);
                     end = Helpers.GlobalModule.gCalendar.ToDateTime(endYear, endMonth, endDay, 0, 0, 0, 0);
-                    int dayCount = ((TimeSpan)(end.Subtract(start))).Days + 1;
-                    day = (int)((TimeSpan)(ptw.Date.Subtract(start))).Days;
+                    int dayCount = end.Subtract(start).Days + 1;
+                    day = ptw.Date.Subtract(start).Days;
                     // Linear interpolation between two monthly averages that are anchored at
                     // mid-month. For a date 5 days after start in a 30-day window, with averages
                     // 10 and 16, the result is 10 + 5*(16-10)/30 = 11.
@@ -361,8 +361,8 @@ namespace SOLVIZA.Entities
                     }
                     start = Helpers.GlobalModule.gCalendar.ToDateTime(startYear, startMonth, startDay, 0, 0, 0, 0);
                     end = Helpers.GlobalModule.gCalendar.ToDateTime(endYear, endMonth, endDay, 0, 0, 0, 0);
-                    int dayCount = ((TimeSpan)(end.Subtract(start))).Days + 1;
-                    day = (int)((TimeSpan)(ptw.Date.Subtract(start))).Days;
+                    int dayCount = end.Subtract(start).Days + 1;
+                    day = ptw.Date.Subtract(start).Days;
                     // Same mid-month interpolation as for temperature, applied to monthly
                     // evaporation. The result is the uncorrected PET that CalculatePET scales.
                     calculatedDatas.UncorrectedPET = EvaporationAverageList[Helpers.GlobalModule.gCalendar.GetMonth(start) - 1].Evaporation + (day * (EvaporationAverageList[Helpers.GlobalModule.gCalendar.GetMonth(end) - 1].Evaporation - EvaporationAverageList[Helpers.GlobalModule.gCalendar.GetMonth(start) - 1].Evaporation)) / dayCount;
@@ -375,16 +375,14 @@ namespace SOLVIZA.Entities
             double dT = 0.005;
             // Sized floor(maxbas)+1 so every integer day index reached by floor(time) for time up
             // to maxbas fits; e.g. maxbas 3.4 gives 4 slots, indices 0..3.
-            double[] maxbasWeights = new double[Convert.ToInt32(Math.Round(Math.Round(Conversion.Int(maxbas))) + 1)];
-            double t = dT;
-            double tend = maxbas;
+            double[] maxbasWeights = new double[Convert.ToInt32(Math.Round(Conversion.Int(maxbas)) + 1)];
             double currentWeight;
             double totalWeight = 0.0;
             // Integrates a triangular weighting function that rises to its peak at maxbas/2 and
             // falls back to zero at maxbas, in steps of dT. Each step's area is added to the whole
             // day it falls in, so the weights sum to roughly 1. For maxbas 2 the peak is 1 at t=1,
             // and days 0 and 1 each get about 0.5.
-            for (double time = 0.0; time <= tend; time += t)
+            for (double time = 0.0; time <= maxbas; time += dT)
             {
                 if (time < (maxbas / 2.0))
                 {
@@ -408,7 +406,6 @@ namespace SOLVIZA.Entities
             {
                 PTW ptw = (PTW)enumerator.Current;
                 CalculatedDatas calculatedDatas = ptw.CalculatedDatas;
-                int month = ptw.Date.Month;
                 // Scales PET by how far the day's temperature is from the interpolated mean. The
                 // factor is clamped to 0..2; e.g. Cet 0.1 and 3 degrees above the mean gives 1.3.
                 double v = 1d + (CatchmentParameters.Cet * (ptw.TemperatureSimulated - calculatedDatas.TemperatureMean));
@@ -469,7 +466,7 @@ namespace SOLVIZA.Entities
             vegetationZone = new VegetationZone();
             previousCalculatedDatas = new CalculatedDatas();
 
-            currentEVUCalculatedDatas = (IEnumerator<EVUCalculatedDatas>)EVUCalculatedDatasList.GetEnumerator();
+            currentEVUCalculatedDatas = EVUCalculatedDatasList.GetEnumerator();
 
             //PTW initial conditions
             PTWList[i_date].CalculatedDatas.SnowPack = 0;
@@ -489,8 +486,7 @@ namespace SOLVIZA.Entities
                 SoilRoutine(this, vegetationZone, previousCalculatedDatas, cDatas);
                 UpdateAverages(i_date, evuCDatas, cDatas);
             }
-            CalculatedDatas cDatasReal = new CalculatedDatas();
-            cDatasReal = PTWList[i_date].CalculatedDatas;
+            CalculatedDatas cDatasReal = PTWList[i_date].CalculatedDatas;
             // Groundwater is a single store for the whole catchment, so it runs once per day on
             // the recharge summed over all EVUs.
             UpperMostSoilLayer(this, ref SUZ, ref SLZ, cDatasReal, PTWList[i_date]);
