@@ -179,15 +179,13 @@ namespace SOLVIZA_GUI
             // The DataSource is set to null first so the grid rebinds and regenerates its columns;
             // the column setup must then run again.
             dtgTemperatureAverage.DataSource = null;
-            IList<TemperatureAverage> tempAvg = newCatchment.TemperatureAverageList;
-            dtgTemperatureAverage.DataSource = new BindingSource(tempAvg, null);
+            dtgTemperatureAverage.DataSource = new BindingSource(newCatchment.TemperatureAverageList, null);
         }
 
         private void FillDtgEvaporationAverage()
         {
             dtgEvaporationAverage.DataSource = null;
-            IList<EvaporationAverage> evapAvg = newCatchment.EvaporationAverageList;
-            dtgEvaporationAverage.DataSource = new BindingSource(evapAvg, null);
+            dtgEvaporationAverage.DataSource = new BindingSource(newCatchment.EvaporationAverageList, null);
         }
 
         private void FillDtgLake()

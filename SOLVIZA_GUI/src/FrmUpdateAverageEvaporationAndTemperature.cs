@@ -30,16 +30,14 @@ namespace SOLVIZA_GUI
             // Clearing the source first makes the grid regenerate its columns when the same list
             // is bound again.
             dtgTemperatureAverage.DataSource = null;
-            IList<TemperatureAverage> list = Builder.currentCatchment.TemperatureAverageList;
-            dtgTemperatureAverage.DataSource = new BindingSource(list, null);
+            dtgTemperatureAverage.DataSource = new BindingSource(Builder.currentCatchment.TemperatureAverageList, null);
         }
 
         private void FillDtgEvaporationAverage()
         {
 
             dtgEvaporationAverage.DataSource = null;
-            IList<EvaporationAverage> list = Builder.currentCatchment.EvaporationAverageList;
-            dtgEvaporationAverage.DataSource = new BindingSource(list, null);
+            dtgEvaporationAverage.DataSource = new BindingSource(Builder.currentCatchment.EvaporationAverageList, null);
             
 
         }

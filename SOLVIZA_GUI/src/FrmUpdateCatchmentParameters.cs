@@ -30,7 +30,7 @@ namespace SOLVIZA_GUI
         {
             // Closing does not save, and the edits remain only in the bound entity objects.
             // Close, not Dispose: Mono re-enables the main window only when a modal form closes.
-            base.Close();
+            this.Close();
         }
 
         private void btnClose_MouseEnter(object sender, EventArgs e)
@@ -105,7 +105,7 @@ namespace SOLVIZA_GUI
             this.groupBoxCatchmentInitialParameters.SuspendLayout();
             ((ISupportInitialize) this.dtgCatchmentInitialParameters).BeginInit();
             ((ISupportInitialize) this.infoImage).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.openFileDialogSelectPTWFile.FileName = "openFileDialog1";
             this.groupBoxCatchmentParameters.AutoSize = true;
             this.groupBoxCatchmentParameters.Controls.Add(this.dtgCatchmentParameters);
@@ -204,30 +204,30 @@ namespace SOLVIZA_GUI
             this.infoImage.TabIndex = 14;
             this.infoImage.TabStop = false;
             this.infoImage.MouseEnter += new EventHandler(this.infoImage_MouseEnter);
-            base.AutoScaleDimensions = new SizeF(6f, 13f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(695, 291);
-            base.Controls.Add(this.infoImage);
-            base.Controls.Add(this.btnClose);
-            base.Controls.Add(this.groupBoxCatchmentInitialParameters);
-            base.Controls.Add(this.groupBoxCatchmentParameters);
-            base.FormBorderStyle = FormBorderStyle.FixedSingle;
-            base.Icon = (Icon) resources.GetObject("$this.Icon");
-            base.MaximizeBox = false;
-            base.Name = "FrmUpdateCatchmentParameters";
+            this.AutoScaleDimensions = new SizeF(6f, 13f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(695, 291);
+            this.Controls.Add(this.infoImage);
+            this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.groupBoxCatchmentInitialParameters);
+            this.Controls.Add(this.groupBoxCatchmentParameters);
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
+            this.Icon = (Icon) resources.GetObject("$this.Icon");
+            this.MaximizeBox = false;
+            this.Name = "FrmUpdateCatchmentParameters";
             this.Text = "Havza Verileri";
-            base.Controls.SetChildIndex(this.groupBoxCatchmentParameters, 0);
-            base.Controls.SetChildIndex(this.groupBoxCatchmentInitialParameters, 0);
-            base.Controls.SetChildIndex(this.btnClose, 0);
-            base.Controls.SetChildIndex(this.infoImage, 0);
+            this.Controls.SetChildIndex(this.groupBoxCatchmentParameters, 0);
+            this.Controls.SetChildIndex(this.groupBoxCatchmentInitialParameters, 0);
+            this.Controls.SetChildIndex(this.btnClose, 0);
+            this.Controls.SetChildIndex(this.infoImage, 0);
             this.groupBoxCatchmentParameters.ResumeLayout(false);
             ((ISupportInitialize) this.dtgCatchmentParameters).EndInit();
             this.groupBoxCatchmentInitialParameters.ResumeLayout(false);
             this.groupBoxCatchmentInitialParameters.PerformLayout();
             ((ISupportInitialize) this.dtgCatchmentInitialParameters).EndInit();
             ((ISupportInitialize) this.infoImage).EndInit();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         public void SetCathcmentInitialParametersDataGridViewColumns()

@@ -189,9 +189,9 @@ namespace SOLVIZA_GUI
             // The grid binds to a list, so the single Lake of the catchment is wrapped in a
             // one-element list to show it as one row.
             dtgLake.DataSource = null;
-            List<Lake> CatchmentLake = new List<Lake>();
-            CatchmentLake.Add(Builder.currentCatchment.Lake);
-            dtgLake.DataSource = new BindingSource(CatchmentLake, null);
+            List<Lake> lakes = new List<Lake>();
+            lakes.Add(Builder.currentCatchment.Lake);
+            dtgLake.DataSource = new BindingSource(lakes, null);
         }
 
         private void FillDtgVegetationZones()
@@ -215,15 +215,15 @@ namespace SOLVIZA_GUI
             dtgEVUs.DataSource = null;
             // A new list is built on every fill, so the grid holds the same EVU objects but not
             // the lists stored on each elevation zone.
-            IList<EVU> EVUList = new List<EVU>();
+            IList<EVU> evus = new List<EVU>();
             foreach (var elevation in Builder.currentCatchment.ElevationZoneList)
             {
-                foreach (var EVU in elevation.EVUList)
+                foreach (var evu in elevation.EVUList)
                 {
-                    EVUList.Add(EVU);
+                    evus.Add(evu);
                 }
             }
-            dtgEVUs.DataSource = new BindingSource(EVUList, null);
+            dtgEVUs.DataSource = new BindingSource(evus, null);
 
         }
 
