@@ -510,8 +510,8 @@ namespace SOLVIZA.Entities
                     // the PTW list. Units with zero area are left out completely.
                     if (elevationZone.EVUList[i_EVU].Area != 0)
                     {
-                        EVUCalculatedDatas templEVUCatchmentDatas = new EVUCalculatedDatas(new List<PTW>(this.PTWList), elevationZone, vegetationZone, elevationZone.EVUList[i_EVU].Area, Helpers.GlobalModule.Aspect.EastWest);
-                        EVUCalculatedDatasList.Add(templEVUCatchmentDatas);
+                        EVUCalculatedDatas tempEastWestEvu = new EVUCalculatedDatas(new List<PTW>(this.PTWList), elevationZone, vegetationZone, elevationZone.EVUList[i_EVU].Area, Helpers.GlobalModule.Aspect.EastWest);
+                        EVUCalculatedDatasList.Add(tempEastWestEvu);
                     }
                     if (elevationZone.EVUList[i_EVU].AreaSouth != 0)
                     {

@@ -13,11 +13,11 @@ namespace SOLVIZA_GUI.Helper
         {
             try
             {
-                using (WebClient _WebClient = new WebClient())
+                using (WebClient webClient = new WebClient())
                 {
                     // The response stream is opened only to prove the connection and is disposed
                     // at once.
-                    using (_WebClient.OpenRead(System.Configuration.ConfigurationManager.AppSettings["InternetCheckAddress"])) //Internet yok iken problem olmamasi icin bu sekilde yapilmasi gerekli
+                    using (webClient.OpenRead(System.Configuration.ConfigurationManager.AppSettings["InternetCheckAddress"])) //Internet yok iken problem olmamasi icin bu sekilde yapilmasi gerekli
                     {
                         return true;
                     }
